@@ -1431,7 +1431,7 @@ internal partial class Module1
 
     internal static unsafe void CTextEditorStateInfo__SetupOtherDataForSave(CTextEditorStateInfo* _this)
     {
-        soVehRoadText__setupOtherDataForSave((ATL.dj*)_this);
+        soVehRoadText__setupOtherDataForSave((ATL.RefHandle*)_this);
     }
 
     internal static unsafe AFX_MSGMAP* CTextEditorDlg__GetThisMessageMap(CTextEditorDlg* _this)
@@ -1450,7 +1450,7 @@ internal partial class Module1
 
     internal static unsafe CTextEditorStateInfo* CTextEditorStateInfo__Construct(CTextEditorStateInfo* _this)
     {
-        soVehRoadText__Construct((ATL.dj*)_this);
+        soVehRoadText__Construct((ATL.RefHandle*)_this);
         return _this;
     }
 

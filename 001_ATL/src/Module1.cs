@@ -67,7 +67,7 @@ internal partial class Module1
     /// <summary>
     /// Forwards true and 0 to xdj.
     /// </summary>
-    internal static unsafe void xdh(std.dk* self)
+    internal static unsafe void xdh(std.LockBlock* self)
     {
         xdj(self, true, 0ul);
     }
@@ -424,7 +424,7 @@ internal partial class Module1
 
     internal static unsafe void xrj(CSignalEditorStateInfo* self)
     {
-        ailw((ATL.dj*)self);
+        ailw((ATL.RefHandle*)self);
     }
 
     internal static unsafe AFX_MSGMAP* xrp(CTrafficSignalEditorDlg* self)
@@ -534,7 +534,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CSignalEditorStateInfo* xtw(CSignalEditorStateInfo* self)
     {
-        ailv((ATL.dj*)self);
+        ailv((ATL.RefHandle*)self);
         return self;
     }
 

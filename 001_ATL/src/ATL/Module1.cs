@@ -66,12 +66,6 @@ internal unsafe partial class Module1
 
     #region Runtime helpers
 
-    [DllImport("KERNEL32.dll")]
-    [SecurityCritical]
-    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern void* EncodePointer(void* Ptr);
-
     [DllImport("ceilf", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern float ceilf(float p0);
@@ -79,10 +73,6 @@ internal unsafe partial class Module1
     [DllImport("floorf", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern float floorf(float p0);
-
-    [DllImport("_cexit", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void _cexit();
 
     internal static unsafe float Check(float no)
     {
@@ -154,8 +144,8 @@ internal unsafe partial class Module1
             if (no > 0f)
             {
                 // Same stepping in hundreds, but >= moves an exact multiple up: 250 gives 300 and
-                // 300 gives 400. The cap is 1100. The branches for lengths 4 to 6 follow this rule
-                // with steps of 1000 to 100000.
+                // 300 gives 400. The cap is 1100. The branches for lengths 4 to 7 follow this rule
+                // with steps of 1000 to 1000000.
                 int count = 1;
                 int limit = 100;
                 while ((double)no / (double)((float)limit) >= 1.0)
@@ -285,28 +275,32 @@ internal unsafe partial class Module1
         {
             if (no > 0f)
             {
+                int count = 1;
                 int limit = 1000000;
                 while ((double)no / (double)((float)limit) >= 1.0)
                 {
+                    count++;
                     limit += 1000000;
                     if (limit > 10000000)
                     {
                         break;
                     }
                 }
-                return 1000000f;
+                return count * 1000000;
             }
 
+            int negativeCount = 1;
             int negativeLimit = 1000000;
             while ((double)no / (double)((float)negativeLimit) <= -1.0)
             {
+                negativeCount++;
                 negativeLimit += 1000000;
                 if (negativeLimit > 10000000)
                 {
                     break;
                 }
             }
-            return -1000000f;
+            return negativeCount * -1000000;
         }
 
         // Zero, and any value whose length matches no branch above, comes back unchanged.
@@ -939,6 +933,11 @@ internal struct VeInfo
 internal struct PlVariableList
 {
     private long storage;
+
+    internal enum PlVarListType
+    {
+        pl_double_type
+    }
 
     [SpecialName]
     public static unsafe void CopyFrom(PlVariableList* A_0, PlVariableList* A_1)

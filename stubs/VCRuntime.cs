@@ -1,0 +1,231 @@
+// Stand-in for the C++/CLI module runtime (the pieces of the Visual C++ runtime that load and
+// unload a mixed-mode module), which exists only on Windows. Written from what
+// src/ATL/Module1.cs expects of each piece.
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+internal struct LanguageSupport
+{
+    private long storage;
+}
+
+/// <summary>
+/// A gcroot: one GCHandle, as AllocateHandleSlot writes it.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+internal struct vc
+{
+    private long storage;
+}
+
+internal class Progress
+{
+    internal enum State
+    {
+        NotStarted,
+        Started,
+        Finished
+    }
+}
+
+internal enum __enative_startup_state
+{
+    __uninitialized,
+    __initializing,
+    __initialized
+}
+
+internal class ThisModule
+{
+}
+
+internal class ModuleLoadExceptionHandlerException : Exception
+{
+    public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
+    {
+        this.NestedException = nestedException;
+    }
+
+    public Exception NestedException { get; }
+}
+
+internal class ModuleUninitializer
+{
+    internal static readonly ModuleUninitializer _ModuleUninitializer = new ModuleUninitializer();
+
+    /// <summary>
+    /// The handler runs when the domain unloads or the process exits.
+    /// </summary>
+    internal void AddHandler(EventHandler handler)
+    {
+        AppDomain.CurrentDomain.DomainUnload += handler;
+        AppDomain.CurrentDomain.ProcessExit += handler;
+    }
+}
+
+internal unsafe partial class Module1
+{
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+
+    internal static __enative_startup_state __native_startup_state;
+
+    /// <summary>
+    /// wyi: the module is initialised; wyg: its per-process part is; wyj and wyn: its native part
+    /// is, and was started by the module itself; wyk counts the loads.
+    /// </summary>
+    internal static bool wyi;
+
+    internal static bool wyg;
+
+    internal static bool wyj;
+
+    internal static bool wyn;
+
+    internal static int wyk;
+
+    /// <summary>
+    /// Start and end (both encoded) and capacity of the exit list made by _initatexit_m.
+    /// </summary>
+    internal static delegate*<void>* wyv;
+
+    internal static delegate*<void>* wyw;
+
+    internal static ulong wyu;
+
+    private static readonly ulong PointerCookie = (ulong)new Random().Next(1, int.MaxValue) << 4;
+
+    internal static void* EncodePointer(void* Ptr)
+    {
+        return (void*)((ulong)Ptr ^ PointerCookie);
+    }
+
+    internal static void* DecodePointer(void* Ptr)
+    {
+        return EncodePointer(Ptr);
+    }
+
+    /// <summary>
+    /// Whether the module has per-process and native parts: the exit list is per-process, and
+    /// nothing here is native.
+    /// </summary>
+    internal static bool aijo()
+    {
+        return true;
+    }
+
+    internal static bool aijp()
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Runs the module's start-up in the default app domain. .NET gives no handle on the default
+    /// domain from another one, so from there this fails.
+    /// </summary>
+    internal static void aijs()
+    {
+        throw new NotSupportedException("The default app domain cannot be reached from app domain " + AppDomain.CurrentDomain.FriendlyName + ".");
+    }
+
+    /// <summary>
+    /// Initialises the module: the default domain first when loaded into another one, then the
+    /// exit lists, then the unload registration.
+    /// </summary>
+    internal static void aikg(LanguageSupport* a)
+    {
+        if (!AppDomain.CurrentDomain.IsDefaultAppDomain())
+        {
+            FailDefaultAppDomainInit(a);
+        }
+        wyi = true;
+        wyg = _initatexit_m() != 0;
+        _initatexit_app_domain();
+        RegisterUnloadEvents(a);
+        UnloadRegistered = 1;
+    }
+
+    /// <summary>
+    /// Finishes what aikg started, once the last load has gone: the per-process exit list runs.
+    /// </summary>
+    internal static void aikj()
+    {
+        RunExitCallbacks(null);
+    }
+
+    internal static void aikv(object value)
+    {
+        ManagedHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    }
+
+    internal static object aikw()
+    {
+        return ManagedHandle == null ? null : GCHandle.FromIntPtr((IntPtr)ManagedHandle).Target;
+    }
+
+    internal static void aikx()
+    {
+        GCHandle.FromIntPtr((IntPtr)ManagedHandle).Free();
+        ManagedHandle = null;
+    }
+
+    /// <summary>
+    /// Adds function to the exit list, doubling the list when it is full.
+    /// </summary>
+    internal static void _atexit_m(delegate*<void> function)
+    {
+        EnterLock();
+        try
+        {
+            var begin = (delegate*<void>*)DecodePointer(wyv);
+            var end = (delegate*<void>*)DecodePointer(wyw);
+            if ((ulong)(end - begin) == wyu)
+            {
+                var grown = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(wyu * 2 * (ulong)sizeof(void*))).ToPointer();
+                end = grown + (end - begin);
+                begin = grown;
+                wyu *= 2;
+                wyv = (delegate*<void>*)EncodePointer(begin);
+            }
+            *end = (delegate*<void>)EncodePointer(function);
+            wyw = (delegate*<void>*)EncodePointer(end + 1);
+        }
+        finally
+        {
+            ExitLock();
+        }
+    }
+
+    internal static void _exit_callback()
+    {
+        RunExitList(wyv, ref wyw);
+    }
+
+    internal static void _app_exit_callback()
+    {
+        RunExitList(__onexitbegin_app_domain, ref __onexitend_app_domain);
+    }
+
+    /// <summary>
+    /// Runs the listed functions, last added first, and leaves the list empty.
+    /// </summary>
+    private static void RunExitList(delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd)
+    {
+        if (encodedBegin == null)
+        {
+            return;
+        }
+        var begin = (delegate*<void>*)DecodePointer(encodedBegin);
+        var end = (delegate*<void>*)DecodePointer(encodedEnd);
+        while (end > begin)
+        {
+            end--;
+            encodedEnd = (delegate*<void>*)EncodePointer(end);
+            ((delegate*<void>)DecodePointer(*end))();
+        }
+    }
+}
