@@ -89,11 +89,12 @@ internal unsafe partial class Module1
     internal static int wyk;
 
     /// <summary>
-    /// Start and end (both encoded) and capacity of the exit list made by _initatexit_m.
+    /// Start and end (both encoded) and capacity of the exit list made by _initatexit_m. Its
+    /// entries are encoded function pointers.
     /// </summary>
-    internal static delegate*<void>* wyv;
+    internal static void** wyv;
 
-    internal static delegate*<void>* wyw;
+    internal static void** wyw;
 
     internal static ulong wyu;
 
@@ -181,18 +182,18 @@ internal unsafe partial class Module1
         EnterLock();
         try
         {
-            var begin = (delegate*<void>*)DecodePointer(wyv);
-            var end = (delegate*<void>*)DecodePointer(wyw);
+            var begin = (void**)DecodePointer(wyv);
+            var end = (void**)DecodePointer(wyw);
             if ((ulong)(end - begin) == wyu)
             {
-                var grown = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(wyu * 2 * (ulong)sizeof(void*))).ToPointer();
+                var grown = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(wyu * 2 * (ulong)sizeof(void*))).ToPointer();
                 end = grown + (end - begin);
                 begin = grown;
                 wyu *= 2;
-                wyv = (delegate*<void>*)EncodePointer(begin);
+                wyv = (void**)EncodePointer(begin);
             }
-            *end = (delegate*<void>)EncodePointer(function);
-            wyw = (delegate*<void>*)EncodePointer(end + 1);
+            *end = EncodePointer(function);
+            wyw = (void**)EncodePointer(end + 1);
         }
         finally
         {
@@ -213,18 +214,18 @@ internal unsafe partial class Module1
     /// <summary>
     /// Runs the listed functions, last added first, and leaves the list empty.
     /// </summary>
-    private static void RunExitList(delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd)
+    private static void RunExitList(void** encodedBegin, ref void** encodedEnd)
     {
         if (encodedBegin == null)
         {
             return;
         }
-        var begin = (delegate*<void>*)DecodePointer(encodedBegin);
-        var end = (delegate*<void>*)DecodePointer(encodedEnd);
+        var begin = (void**)DecodePointer(encodedBegin);
+        var end = (void**)DecodePointer(encodedEnd);
         while (end > begin)
         {
             end--;
-            encodedEnd = (delegate*<void>*)EncodePointer(end);
+            encodedEnd = (void**)EncodePointer(end);
             ((delegate*<void>)DecodePointer(*end))();
         }
     }

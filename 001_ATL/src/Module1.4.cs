@@ -89,13 +89,13 @@ internal partial class Module1
 
     internal static unsafe void CUserPrefDlg__OnSelchangeResolutionCombo(CUserPrefDlg* _this)
     {
-        CDialog__OnOK((CDialog*)_this);
+        CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)_this, 1011), 0);
+        CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)_this, 1015), 1);
     }
 
     internal static unsafe void CUserPrefDlg__OnOK(CUserPrefDlg* _this)
     {
-        CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)_this, 1011), 0);
-        CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)_this, 1015), 1);
+        CDialog__OnOK((CDialog*)_this);
     }
 
     /// <summary>

@@ -51,10 +51,10 @@ internal unsafe partial class Module1
     /// pointer.
     /// </summary>
     [FixedAddressValueType]
-    internal static delegate*<void>* __onexitbegin_app_domain;
+    internal static void** __onexitbegin_app_domain;
 
     [FixedAddressValueType]
-    internal static delegate*<void>* __onexitend_app_domain;
+    internal static void** __onexitend_app_domain;
 
     [FixedAddressValueType]
     internal static int ReferenceCount;
@@ -750,7 +750,7 @@ internal unsafe partial class Module1
             IntPtr intPtr = Marshal.AllocHGlobal((IntPtr)256L);
             // The stored pointer is encoded by EncodePointer and must be decoded before it is
             // dereferenced.
-            Module1.wyv = (delegate*<void>*)Module1.EncodePointer(intPtr.ToPointer());
+            Module1.wyv = (void**)Module1.EncodePointer(intPtr.ToPointer());
             Module1.wyw = Module1.wyv;
             Module1.wyu = 32UL;
             result = 1;
@@ -767,7 +767,7 @@ internal unsafe partial class Module1
         if (flag2)
         {
             IntPtr intPtr = Marshal.AllocHGlobal((IntPtr)256L);
-            Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1.EncodePointer(intPtr.ToPointer());
+            Module1.__onexitbegin_app_domain = (void**)Module1.EncodePointer(intPtr.ToPointer());
             Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
             Module1.__exit_list_size_app_domain = 32UL;
         }
