@@ -517,11 +517,12 @@ namespace EvvaTra
 			nNumRows=(int)NumRows;
 			nFromCols=(int)NumFromCols;
 			nToCols=(int)NumToCols;
-			// Starts at row 1, so row 0 is never checked; when nothing is found it returns
-			// nNumRows.
+			// Finds the first row that IsMissingEntry flags: mixed (the range IsRowEmpty) and
+			// not uniformly blank or filled (IsRowFull). Starts at row 1, so row 0 is never
+			// checked; when nothing is found it returns nNumRows.
 			for(row=1;row<nNumRows;row++)
 			{
-				if(IsRowEmpty(row,nFromCols,nToCols)!=true && IsRowFull(row,nFromCols,nToCols)==false)
+				if(IsRowEmpty(row,nFromCols,nToCols)==true && IsRowFull(row,nFromCols,nToCols)!=true)
 				{
 					break;
 				}
