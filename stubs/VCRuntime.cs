@@ -44,7 +44,10 @@ internal class ThisModule
 {
 }
 
-internal class ModuleLoadExceptionHandlerException : Exception
+/// <summary>
+/// A load failure whose cleanup failed too: it keeps both errors.
+/// </summary>
+internal class ModuleLoadExceptionHandlerException : aa.ModuleLoadException
 {
     public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
     {

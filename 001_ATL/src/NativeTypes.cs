@@ -2275,12 +2275,14 @@ internal struct VeBeltRestraints
     [NativeCppClass]
     internal struct VeBeltLoc
     {
+        private long storage;
+
         [StructLayout(LayoutKind.Sequential, Size = 8)]
         [NativeCppClass]
         internal struct VeSect
         {
             private long storage;
-    
+
             [StructLayout(LayoutKind.Sequential, Size = 8)]
             [NativeCppClass]
             internal struct BeltSideData
@@ -2288,8 +2290,6 @@ internal struct VeBeltRestraints
                 private long storage;
             }
         }
-    
-        private long storage;
     }
 }
 
