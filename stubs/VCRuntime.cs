@@ -71,8 +71,39 @@ internal class ModuleUninitializer
     }
 }
 
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>
+    /// net48 has no ModuleInitializerAttribute; the compiler finds this one by its name.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
 internal unsafe partial class Module1
 {
+    /// <summary>
+    /// The module's constructor, as the C++/CLI <c>&lt;Module&gt;</c> static constructor: it loads
+    /// the module before any of its code runs, and disposes of its context on either path.
+    /// </summary>
+    [ModuleInitializer]
+    internal static void ModuleConstructor()
+    {
+        var support = (LanguageSupport*)Marshal.AllocHGlobal(sizeof(LanguageSupport));
+        CreateNativeContext(support);
+        try
+        {
+            LoadModuleNative(support);
+        }
+        finally
+        {
+            DisposeNativeContext(support);
+            Marshal.FreeHGlobal((IntPtr)support);
+        }
+    }
+
     internal static uint __native_dllmain_reason = uint.MaxValue;
 
     internal static __enative_startup_state __native_startup_state;

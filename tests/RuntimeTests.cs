@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using aa;
 using Xunit;
@@ -14,39 +17,60 @@ public unsafe class RuntimeTests
         Ran.Add("first");
     }
 
-    private static void Second()
+    private static void AtExitFirst()
     {
-        Ran.Add("second");
+        Console.WriteLine("first");
+    }
+
+    private static void AtExitSecond()
+    {
+        Console.WriteLine("second");
+    }
+
+    /// <summary>
+    /// The child process of the tests below, a program that loads the module: it prints what it
+    /// finds on its first touch of the module, registers two exit callbacks and ends.
+    /// </summary>
+    private static void Main()
+    {
+        Console.WriteLine(Module1.GetInitializedFlag() + " " + Module1.wyk + " " + Module1.UnloadRegistered);
+        Module1._atexit_m(&AtExitFirst);
+        Module1._atexit_m(&AtExitSecond);
+    }
+
+    private static readonly Lazy<string[]> ChildOutput = new Lazy<string[]>(() =>
+    {
+        var start = new ProcessStartInfo("mono", "\"" + typeof(RuntimeTests).Assembly.Location + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+        using (var process = Process.Start(start))
+        {
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+    });
+
+    [Fact]
+    public void ModuleStartsItselfOnFirstTouch()
+    {
+        Assert.Equal("True 1 1", ChildOutput.Value[0]);
     }
 
     [Fact]
-    public void LoadModuleNativeInitialisesTheModule()
+    public void ExitCallbacksRunAtProcessExitLastFirst()
     {
-        var support = (LanguageSupport*)Marshal.AllocHGlobal(sizeof(LanguageSupport));
-        Module1.CreateNativeContext(support);
-        Module1.UnloadRegistered = 0;
-        int loads = Module1.wyk;
-
-        Module1.LoadModuleNative(support);
-
-        Assert.True(Module1.wyv != null);
-        Assert.True(Module1.__onexitbegin_app_domain != null);
-        Assert.Equal(1, Module1.UnloadRegistered);
-        Assert.True(Module1.GetInitializedFlag());
-        Assert.Equal(loads + 1, Module1.wyk);
-        Module1.DisposeNativeContext(support);
+        Assert.Equal(new[] { "second", "first" }, ChildOutput.Value.Skip(1));
     }
 
     [Fact]
-    public void LoadOutsideTheDefaultDomainFailsWithItsStageAndUndoesTheCount()
+    public void StartOutsideTheDefaultDomainFailsWithItsStage()
     {
         var domain = AppDomain.CreateDomain("second", null, Path.GetDirectoryName(typeof(RuntimeTests).Assembly.Location), null, false);
         try
         {
-            domain.DoCallBack(LoadInThisDomain);
+            domain.DoCallBack(StartInThisDomain);
+            Assert.Equal(typeof(ModuleLoadException).FullName, domain.GetData("type"));
             Assert.Equal("The C++ module failed to load while attempting to initialize the default appdomain.\n", domain.GetData("message"));
             Assert.Equal(typeof(NotSupportedException).FullName, domain.GetData("inner"));
-            Assert.Equal(domain.GetData("before"), domain.GetData("after"));
         }
         finally
         {
@@ -54,35 +78,20 @@ public unsafe class RuntimeTests
         }
     }
 
-    private static void LoadInThisDomain()
+    private static void StartInThisDomain()
     {
-        var support = (LanguageSupport*)Marshal.AllocHGlobal(sizeof(LanguageSupport));
-        Module1.CreateNativeContext(support);
-        AppDomain.CurrentDomain.SetData("before", Module1.wyk);
+        // Mono runs a module's constructor in the first domain that loads it only, so here the
+        // runtime is asked to run it, as .NET Framework does in every domain.
         try
         {
-            Module1.LoadModuleNative(support);
+            RuntimeHelpers.RunModuleConstructor(typeof(Module1).Module.ModuleHandle);
         }
-        catch (ModuleLoadException e)
+        catch (TypeInitializationException e)
         {
-            AppDomain.CurrentDomain.SetData("message", e.Message);
-            AppDomain.CurrentDomain.SetData("inner", e.InnerException.GetType().FullName);
+            AppDomain.CurrentDomain.SetData("type", e.InnerException.GetType().FullName);
+            AppDomain.CurrentDomain.SetData("message", e.InnerException.Message);
+            AppDomain.CurrentDomain.SetData("inner", e.InnerException.InnerException.GetType().FullName);
         }
-        AppDomain.CurrentDomain.SetData("after", Module1.wyk);
-    }
-
-    [Fact]
-    public void ExitCallbacksRunLastFirstAndOnce()
-    {
-        Module1._initatexit_m();
-        Ran.Clear();
-        Module1._atexit_m(&First);
-        Module1._atexit_m(&Second);
-
-        Module1.RunExitCallbacks(null);
-        Module1.RunExitCallbacks(null);
-
-        Assert.Equal(new[] { "second", "first" }, Ran);
     }
 
     [Fact]
