@@ -117,6 +117,20 @@ public unsafe class DialogTests
     }
 
     [Fact]
+    public void ValidatingOkHandlerEndsTheDialogWithOk()
+    {
+        var copy = Block<CCopyObjectDlg>();
+        Module1.xer(copy);
+        Assert.Equal(1, Ended(copy));
+    }
+
+    [Fact]
+    public void PageFactoryGivesBackItsConstructedPage()
+    {
+        Assert.True(Module1.aeao() != null);
+    }
+
+    [Fact]
     public void GraphDialogClearsItsActiveFlagOnEveryExit()
     {
         var graph = Block<CVariableOutputGraphDlg>();
