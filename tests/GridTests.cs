@@ -138,20 +138,27 @@ public unsafe class GridTests
     [Fact]
     public void CheckBoxCells()
     {
-        var grid = Grid(1, new[] { "a" }, new[] { "b" });
+        var grid = Grid(1, new[] { "a" }, new[] { "b" }, new[] { "" });
         grid.AddCheckBoxColumn("Done");
-        grid.SetCheckBoxChecked(1, 1, true);
-        Assert.True(grid.GetCheckBoxChecked(1, 1));
+        Assert.False(grid.GetCheckBoxChecked(0, 1));
+        grid.SetCheckBoxChecked(2, 1, true);
+        Assert.True(grid.GetCheckBoxChecked(2, 1));
         Assert.False(grid.GetCheckBoxChecked(7, 1));
+        Assert.Equal(3, grid.GetNumFilledRows());
+        Assert.Equal(3, grid.GetTableLength());
+
+        grid.Clear();
+        Assert.False(grid.GetCheckBoxChecked(2, 1));
     }
 
     [Fact]
     public void EmptyRowsAreFilled()
     {
-        var grid = Grid(2, new[] { "a", "b" });
+        var grid = Grid(2, new[] { "a", "b" }, new string[0], new[] { "c", "d" });
         grid.AddRow();
         grid.FillEmptyRows();
-        Assert.Equal(new[] { "", "" }, Row(grid, 1));
+        Assert.Equal(new[] { "", "" }, Row(grid, 3));
+        Assert.Equal(new[] { "c", "d" }, Row(grid, 2));
         Assert.Equal(new[] { "a", "b" }, Row(grid, 0));
 
         grid.FillEmptyGridWithRows();
@@ -191,12 +198,14 @@ public unsafe class GridTests
         Assert.Equal(4, grid.GetMissingRow(4, 0, 3));
         grid.SetTextMatrix(3, 0, "3");
         Assert.False(grid.CheckForDuplicateRows(0, &first, &second));
+        grid.SetTextMatrix(0, 1, "");
+        Assert.Equal(0, grid.GetMissingRow(4, 0, 3));
     }
 
     [Fact]
     public void PasteFillsFromTheCurrentCellAndGrowsTheGrid()
     {
-        var grid = Grid(3, new[] { "", "", "" }, new[] { "", "", "" });
+        var grid = Grid(3, new[] { "", "r", "" }, new[] { "", "r", "" });
         grid.MakeColumnReadableOnly("C1");
         using (Show(grid))
         {
@@ -205,9 +214,19 @@ public unsafe class GridTests
             Raise(grid.dataGridView1, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
 
             Assert.Equal(3, grid.GetRows());
-            Assert.Equal(new[] { "1", "", "3" }, Row(grid, 0));
-            Assert.Equal(new[] { "4", "", "6" }, Row(grid, 1));
-            Assert.Equal(new[] { "7", "", "" }, Row(grid, 2));
+            Assert.Equal(new[] { "1", "r", "3" }, Row(grid, 0));
+            Assert.Equal(new[] { "4", "r", "6" }, Row(grid, 1));
+            Assert.Equal(new[] { "7", null, "" }, Row(grid, 2));
+
+            // Fewer lines than rows, from the last row and a later column: the grid grows by the
+            // lines that run past its end, and the cells left of the paste keep their text.
+            grid.SetCellFocus(2, 2);
+            Clipboard.SetText("a\nb");
+            Raise(grid.dataGridView1, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.V));
+
+            Assert.Equal(4, grid.GetRows());
+            Assert.Equal(new[] { "7", null, "a" }, Row(grid, 2));
+            Assert.Equal(new[] { null, null, "b" }, Row(grid, 3));
         }
     }
 
@@ -223,9 +242,10 @@ public unsafe class GridTests
             grid.dataGridView1[1, 0].Selected = true;
             grid.dataGridView1[2, 1].Selected = true;
             Assert.Equal(new[] { 0, 1, 1, 2 }, new[] { grid.GetTopSelectedRow(), grid.GetBottomSelectedRow(), grid.GetLeftSelectedColumn(), grid.GetRightSelectedColumn() });
+            grid.MakeColumnReadableOnly("C2");
             Raise(grid.dataGridView1, "OnKeyDown", new KeyEventArgs(Keys.Delete));
-            Assert.Equal(new[] { "a", "", "" }, Row(grid, 0));
-            Assert.Equal(new[] { "d", "", "" }, Row(grid, 1));
+            Assert.Equal(new[] { "a", "", "c" }, Row(grid, 0));
+            Assert.Equal(new[] { "d", "e", "f" }, Row(grid, 1));
             grid.ClearSelectedCells();
             Assert.Empty(grid.dataGridView1.SelectedCells);
 

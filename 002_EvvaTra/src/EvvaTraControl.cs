@@ -237,12 +237,12 @@ namespace EvvaTra
 			int nRow=(int)rowNumber;
 			int nCol=(int)columnNumber;
 			
-			// Only the row is range-checked; a null Value (an unset checkbox cell) makes the bool
-			// unbox throw.
+			// Only the row is range-checked; a cell that holds no bool (never set, or "" after
+			// Clear) reads as unchecked.
 			if(nRow<GetRows())
 			{
 				DataGridViewCheckBoxCell checkBoxCell = (DataGridViewCheckBoxCell)this.dataGridView1.Rows[nRow].Cells[nCol];		
-				bResult=(bool)checkBoxCell.Value; 
+				bResult=(checkBoxCell.Value is bool) && (bool)checkBoxCell.Value; 
 			}
 			return bResult;
 		}
@@ -277,9 +277,9 @@ namespace EvvaTra
 			
 			if(nRow>=0 && nCol>=0)
 			{
-				// The cast to string throws when the cell holds a non-string value, such as a
-				// checkbox cell's bool.
-				cellData=(string)dataGridView1.Rows[nRow].Cells[nCol].Value;
+				// A non-string value, such as a checkbox cell's bool, reads as its text; an unset
+				// cell reads as null.
+				cellData=dataGridView1.Rows[nRow].Cells[nCol].Value?.ToString();
 			}
 			
 			return cellData;
@@ -313,10 +313,9 @@ namespace EvvaTra
 				
 					if(strVal.Length>0)
 					{
-						// Values are compared as float, so numbers that differ only past float
-						// precision count as duplicates; text that isn't a number throws
+						// Values are compared as double; text that isn't a number throws
 						// FormatException.
-						float nVal=(float)Convert.ToDouble(strVal);
+						double nVal=Convert.ToDouble(strVal);
 					
 						for(nTempRowCnt=(nRowCnt+1);nTempRowCnt<nNumRowsToCheck;nTempRowCnt++)
 						{
@@ -327,7 +326,7 @@ namespace EvvaTra
 							
 								if(strVal.Length>0)
 								{
-									float nVal1=(float)Convert.ToDouble(strVal);
+									double nVal1=Convert.ToDouble(strVal);
 									if(nVal==nVal1)
 									{
 										bFlagToStop=true;
@@ -399,7 +398,7 @@ namespace EvvaTra
 			
 			for(int col=0;col<nNumCols;col++)
 			{
-				strTemp=(string)dataGridView1.Rows[row].Cells[col].Value;
+				strTemp=dataGridView1.Rows[row].Cells[col].Value?.ToString();
 				if(strTemp!=null)
 				{
 					strTemp=strTemp.Trim();
@@ -451,7 +450,7 @@ namespace EvvaTra
 			nNumCols=(int)numCols;
 			for(int col=0;col<nNumCols;col++)
 			{
-				result =(string)dataGridView1.Rows[row].Cells[col].Value;
+				result =dataGridView1.Rows[row].Cells[col].Value?.ToString();
 				// Because row_full starts true, this stops at the first empty cell; an empty
 				// column range returns true.
 				if(string.IsNullOrEmpty(result)==(bool)row_full)
@@ -518,9 +517,9 @@ namespace EvvaTra
 			nFromCols=(int)NumFromCols;
 			nToCols=(int)NumToCols;
 			// Finds the first row that IsMissingEntry flags: mixed (the range IsRowEmpty) and
-			// not uniformly blank or filled (IsRowFull). Starts at row 1, so row 0 is never
-			// checked; when nothing is found it returns nNumRows.
-			for(row=1;row<nNumRows;row++)
+			// not uniformly blank or filled (IsRowFull). Returns its 0-based index, or nNumRows
+			// when nothing is found.
+			for(row=0;row<nNumRows;row++)
 			{
 				if(IsRowEmpty(row,nFromCols,nToCols)==true && IsRowFull(row,nFromCols,nToCols)!=true)
 				{
@@ -560,9 +559,8 @@ namespace EvvaTra
 			for(row=0;row<nTotalRows;row++)
 			{	
 				
-				// Counts every non-blank row wherever it sits, not the length of a leading block,
-				// so FillEmptyRows uses it as a start index on the assumption that filled rows
-				// come first.
+				// Counts every non-blank row wherever it sits, not the length of a leading block;
+				// FillEmptyRows starts there and skips the filled rows it meets.
 				if(IsRowEmpty(row,nTotalCols)!=true)
 					length++;
 			}
@@ -609,6 +607,8 @@ namespace EvvaTra
 			numTable=GetTableLength();
 			for(;numTable<nTotalRows;numTable++)
 			{
+				if(IsRowEmpty(numTable,nTotalCols)!=true)
+					continue;
 				for(int col=0;col<nTotalCols;col++)
 				{
 					SetTextMatrix(numTable,col,"");
@@ -1023,9 +1023,9 @@ namespace EvvaTra
 				
 							
 				char[] delimiterChars = {'\n'};
-				// Splits on '\n' only, so a "\r\n" clipboard leaves '\r' on the last cell of each
-				// row, and a trailing newline yields an empty last line that stops the loop below.
-				string[] RowLines=strClipBrdText.Split(delimiterChars);
+				// "\r\n" line ends count as '\n'; a trailing newline yields an empty last line that
+				// stops the loop below.
+				string[] RowLines=strClipBrdText.Replace("\r\n","\n").Split(delimiterChars);
 				
 				
 				NumCopyRows=RowLines.Length;
@@ -1033,10 +1033,10 @@ namespace EvvaTra
 				int nTotalRows=GetRows();
 				int nTotalCols=GetCols();
 				
-				// When the clipboard has more lines than the grid has rows, the grid grows by the
-				// current row index plus the shortfall. Example: 10 rows, 12 lines, cursor on row
-				// 4 gives 4+2=6 new rows, so rows 4..15 exist.
-				if(NumCopyRows>nTotalRows)
+				// When the lines run past the last row, the grid grows by the current row index
+				// plus the shortfall. Example: 10 rows, 12 lines, cursor on row 4 gives 4+2=6 new
+				// rows, so rows 4..15 exist.
+				if(GetCurrentRow()+NumCopyRows>nTotalRows)
 				{
 					int nGrowByRows=GetCurrentRow();
 					int nExtraRows=NumCopyRows-nTotalRows;
@@ -1050,13 +1050,15 @@ namespace EvvaTra
 					
 				}
 				
-				// Blanks every cell of the target rows before pasting, so columns the clipboard
-				// rows don't reach end up empty rather than keeping old text.
+				// Blanks the writable cells of the target rows from the current column on before
+				// pasting, so columns the clipboard rows don't reach end up empty rather than
+				// keeping old text.
 				for(i=GetCurrentRow();i<GetCurrentRow()+NumCopyRows;i++)
 				{
-					for(j=0;j<nTotalCols;j++)
+					for(j=GetCurrentCol();j<nTotalCols;j++)
 					{
-						SetTextMatrix(i,j,"");
+						if(!dataGridView1[j,i].ReadOnly)
+							SetTextMatrix(i,j,"");
 					}
 				}
 				
@@ -1147,13 +1149,14 @@ namespace EvvaTra
 				int right=GetRightSelectedColumn();
 				int row,col;
 	
-				// Clears the whole bounding rectangle of the selection, including unselected cells
-				// inside it and read-only cells.
+				// Clears the selected cells inside the selection's bounding rectangle, except
+				// read-only ones.
 				for(col=left;col<=right;col++)
 				{
 					for(row=top;row<=bot;row++)
 					{
-						SetTextMatrix(row,col,"");
+						if(dataGridView1[col,row].Selected && !dataGridView1[col,row].ReadOnly)
+							SetTextMatrix(row,col,"");
 					}
 				}
 			}
