@@ -988,6 +988,10 @@ internal partial class Module1
     {
     }
 
+    internal static unsafe void CEnvSignalsDataPage__DeleteSignal(CEnvSignalsDataPage* p0)
+    {
+    }
+
     internal static unsafe void CEnvSignalsDataPage__UpdateSignalList(CEnvSignalsDataPage* p0)
     {
     }

@@ -1026,6 +1026,7 @@ internal partial class Module1
 
     internal static unsafe void CEnvSignalsDataPage__OnDeleteButton(CEnvSignalsDataPage* _this)
     {
+        CEnvSignalsDataPage__DeleteSignal(_this);
         CEnvSignalsDataPage__UpdateSignalList(_this);
     }
 
