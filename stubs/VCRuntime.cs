@@ -1,6 +1,6 @@
 // Stand-in for the C++/CLI module runtime (the pieces of the Visual C++ runtime that load and
 // unload a mixed-mode module), which exists only on Windows. Written from what
-// src/ATL/Module1.cs expects of each piece.
+// src/Module1.Runtime.cs expects of each piece.
 
 using System;
 using System.Runtime.CompilerServices;
