@@ -232,7 +232,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// CWnd::GetDlgItem: the same child for the same parent and id.
     /// </summary>
-    internal static CWnd* aime(CWnd* self, int nID)
+    internal static CWnd* CWnd__GetDlgItem(CWnd* self, int nID)
     {
         if (!DialogItems.TryGetValue(((IntPtr)self, nID), out var child))
         {
@@ -242,54 +242,31 @@ internal unsafe partial class Module1
         return (CWnd*)child;
     }
 
-    internal static CWnd* CWnd__GetDlgItem(CWnd* self, int nID)
-    {
-        return aime(self, nID);
-    }
-
-    /// <summary>
-    /// CWnd::EnableWindow.
-    /// </summary>
-    internal static void aint(CWnd* self, int bEnable)
-    {
-        Window(self).Enabled = bEnable != 0;
-    }
-
     internal static void CWnd__EnableWindow(CWnd* self, int bEnable)
     {
-        aint(self, bEnable);
+        Window(self).Enabled = bEnable != 0;
     }
 
     /// <summary>
     /// CWnd::UpdateData: no control here holds data that could fail to validate.
     /// </summary>
-    internal static int aimi(CWnd* self, int bSaveAndValidate)
-    {
-        return 1;
-    }
-
     internal static int CWnd__UpdateData(CWnd* self, int bSaveAndValidate)
     {
-        return aimi(self, bSaveAndValidate);
+        return 1;
     }
 
     /// <summary>
     /// CDialog::OnOK ends the dialog with IDOK.
     /// </summary>
-    internal static void aims(CDialog* self)
-    {
-        Window(self).EndResult = 1;
-    }
-
     internal static void CDialog__OnOK(CDialog* self)
     {
-        aims(self);
+        Window(self).EndResult = 1;
     }
 
     /// <summary>
     /// CDialog::OnCancel ends the dialog with IDCANCEL.
     /// </summary>
-    internal static void aiox(CDialog* self)
+    internal static void CDialog__OnCancel(CDialog* self)
     {
         Window(self).EndResult = 2;
     }
@@ -297,38 +274,25 @@ internal unsafe partial class Module1
     /// <summary>
     /// CDialog::OnInitDialog: 1 leaves the focus where Windows puts it.
     /// </summary>
-    internal static int aimr(CDialog* self)
+    internal static int CDialog__OnInitDialog(CDialog* self)
     {
         return 1;
     }
 
-    internal static int CDialog__OnInitDialog(CDialog* self)
-    {
-        return aimr(self);
-    }
-
     internal static void CDialog__OnDestroy(CDialog* self)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     /// <summary>
     /// CWnd::Default: no window procedure lies behind a window here.
     /// </summary>
-    internal static int aimk(CWnd* self)
+    internal static int CWnd__Default(CWnd* self)
     {
         return 0;
     }
 
-    internal static int CWnd__Default(CWnd* self)
-    {
-        return aimk(self);
-    }
-
-    /// <summary>
-    /// CWnd::SetFocus.
-    /// </summary>
-    internal static void aimg(CWnd* self)
+    internal static void CWnd__SetFocus(CWnd* self)
     {
         FocusWindow = self;
     }
@@ -345,31 +309,23 @@ internal unsafe partial class Module1
     {
     }
 
-    /// <summary>
-    /// CPropertyPage::OnSetActive.
-    /// </summary>
-    internal static int aiqt(CPropertyPage* self)
-    {
-        return 1;
-    }
-
     internal static int CPropertyPage__OnSetActive(CPropertyPage* self)
     {
-        return aiqt(self);
+        return 1;
     }
 
     /// <summary>
     /// CPropertyPage::OnKillActive gives what UpdateData(TRUE) gives.
     /// </summary>
-    internal static int aiqu(CPropertyPage* self)
+    internal static int CPropertyPage__OnKillActive(CPropertyPage* self)
     {
-        return aimi((CWnd*)self, 1);
+        return CWnd__UpdateData((CWnd*)self, 1);
     }
 
     /// <summary>
     /// CPropertyPage::GetRuntimeClass: one class block for the whole module.
     /// </summary>
-    internal static CRuntimeClass* aiqr()
+    internal static CRuntimeClass* CPropertyPage__GetRuntimeClass()
     {
         if (PropertyPageClass == null)
         {
@@ -378,15 +334,7 @@ internal unsafe partial class Module1
         return PropertyPageClass;
     }
 
-    internal static CRuntimeClass* CPropertyPage__GetRuntimeClass()
-    {
-        return aiqr();
-    }
-
-    /// <summary>
-    /// CObList::AddTail.
-    /// </summary>
-    internal static void ainz(CObList* self, CObject* newElement)
+    internal static void CObList__AddTail(CObList* self, CObject* newElement)
     {
         if (!ObjectLists.TryGetValue((IntPtr)self, out var list))
         {

@@ -13,7 +13,7 @@ public unsafe class DialogTests
 
     private static bool Enabled(void* dialog, int id)
     {
-        return Module1.Window(Module1.aime((CWnd*)dialog, id)).Enabled;
+        return Module1.Window(Module1.CWnd__GetDlgItem((CWnd*)dialog, id)).Enabled;
     }
 
     private static int[] EnabledOf(void* dialog, params int[] ids)
@@ -79,7 +79,7 @@ public unsafe class DialogTests
         Assert.True(Enabled(options, 3851));
 
         var export = Block<CExportVariablesDlg>();
-        Module1.aint(Module1.aime((CWnd*)export, 1), 0);
+        Module1.CWnd__EnableWindow(Module1.CWnd__GetDlgItem((CWnd*)export, 1), 0);
         Module1.xhg(export);
         Assert.True(Enabled(export, 1));
 
@@ -153,7 +153,7 @@ public unsafe class DialogTests
     {
         var names = Block<CHuEllipNameDlg>();
         Assert.Equal(0, Module1.xvq(names));
-        Assert.True(Module1.FocusWindow == Module1.aime((CWnd*)names, 3010));
+        Assert.True(Module1.FocusWindow == Module1.CWnd__GetDlgItem((CWnd*)names, 3010));
         Assert.Equal(1, Module1.zau(Block<CSIVehCGDlg>()));
     }
 

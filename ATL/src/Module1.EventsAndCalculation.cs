@@ -10,7 +10,7 @@ internal partial class Module1
 
 	internal static unsafe void aavq(CVeStrokeFactorDlg* self)
 	{
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* aavz(CWheelDlg* self)
@@ -20,7 +20,7 @@ internal partial class Module1
 
 	internal static unsafe void aawc(CWheelDlg* self)
 	{
-		aims((CDialog*)self);
+		CDialog__OnOK((CDialog*)self);
 	}
 
 	internal static unsafe void aawj(CWheelDlg* self)
@@ -55,7 +55,7 @@ internal partial class Module1
 
 	internal static unsafe void aawp(CWheelDlg* self)
 	{
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* aawx(CWheelLocationDlg* self)
@@ -118,7 +118,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* abbh()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* abbn(CBrakePage* self)
@@ -128,7 +128,7 @@ internal partial class Module1
 
 	internal static unsafe void abbx(CBrakePage* self)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe void BrakeGainFocusCallback(void* data)
@@ -249,7 +249,7 @@ internal partial class Module1
 
 	internal static unsafe void abhq(CaHuOutputTrackManager* self, CaHuOutputTrackNode* data)
 	{
-		ainz((CObList*)self, (CObject*)data);
+		CObList__AddTail((CObList*)self, (CObject*)data);
 	}
 
 	internal static unsafe void abik(CalcManager* self, CArchive* ar)
@@ -542,7 +542,7 @@ internal partial class Module1
 
 	internal static unsafe void acdt(CaVeOutputTrackManager* self, CaVeOutputTrackNode* data)
 	{
-		ainz((CObList*)self, (CObject*)data);
+		CObList__AddTail((CObList*)self, (CObject*)data);
 	}
 
 	internal static unsafe int acdz(CaVeOutputTrackNode* self, AxlePosition axle, SidePosition side)
@@ -565,7 +565,7 @@ internal partial class Module1
 
 	internal static unsafe void acee(CWnd* self, uint nChar, uint nRepCnt, uint nFlags)
 	{
-		aimk(self);
+		CWnd__Default(self);
 	}
 
 	internal static unsafe AFX_MSGMAP* acem(CColPulseDlg* self)
@@ -778,10 +778,10 @@ internal partial class Module1
 
 	internal static unsafe int acjz(CDriverControlsSheet* self, tagCREATESTRUCTA* lpCreateStruct)
 	{
-		// Gives -1 when aimk returns -1 and 0 otherwise, since ~(-1) is 0. This follows the
+		// Gives -1 when CWnd__Default returns -1 and 0 otherwise, since ~(-1) is 0. This follows the
 		// creation-handler rule that -1 aborts.
 		var status = -1;
-		if ((int)aimk((CWnd*)self) != -1)
+		if ((int)CWnd__Default((CWnd*)self) != -1)
 		{
 			status = ~status;
 		}
@@ -791,12 +791,12 @@ internal partial class Module1
 
 	internal static unsafe void acka(CDriverControlsSheet* self, uint nState, CWnd* pWndOther, int bMinimized)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe void ackb(CDriverControlsSheet* self, int bEnable)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* ackk(CDyMeshOptionsDlg* self)
@@ -873,7 +873,7 @@ internal partial class Module1
 
 	internal static unsafe void acpc(CEventHumVehDlg* self)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe void acpd(CEventHumVehDlg* self)
@@ -887,12 +887,12 @@ internal partial class Module1
 
 	internal static unsafe void acqd(CEventInfoDlg* self)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe CRuntimeClass* acqw()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* acrc(CEvtLightsPage* self)
@@ -941,7 +941,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* acru()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* acsa(CBlowoutPage* self)
@@ -1010,7 +1010,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* actg()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* actm(CBrakesPage* self)
@@ -1049,7 +1049,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* acup()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* acuv(CDisplacementPage* self)
@@ -1088,7 +1088,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* acvy()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* acwe(CTireTerrainPage* self)
@@ -1123,7 +1123,7 @@ internal partial class Module1
 
 	internal static unsafe void acya(CGatbCalcOptionsDlg* self)
 	{
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* acyi(CGBFCalcOptionsDlg* self)
@@ -1133,17 +1133,17 @@ internal partial class Module1
 
 	internal static unsafe void acyl(CGBFCalcOptionsDlg* self)
 	{
-		aint(aime((CWnd*)self, 3851), 0);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 3851), 0);
 	}
 
 	internal static unsafe void acym(CGBFCalcOptionsDlg* self)
 	{
-		aint(aime((CWnd*)self, 3851), 1);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 3851), 1);
 	}
 
 	internal static unsafe void acyn(CGBFCalcOptionsDlg* self)
 	{
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe CObject* acyq()
@@ -1177,7 +1177,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* acyr()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* acyx(CGearPage* self)
@@ -1325,7 +1325,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* addb()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* addh(CPathFollowerDriverPage* self)
@@ -1335,57 +1335,57 @@ internal partial class Module1
 
 	internal static unsafe int addw(CPathFollowerDriverPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe void addx(CPathFollowerDriverPage* self, int bEnable)
 	{
 		// Enables or disables every control on the page in one pass. Adding a control to the page
 		// means adding it here too, or it will ignore bEnable.
-		var item3039 = aime((CWnd*)self, 3039);
-		var label3042 = (CStatic*)aime((CWnd*)self, 3042);
-		var label3045 = (CStatic*)aime((CWnd*)self, 3045);
-		var label3052 = (CStatic*)aime((CWnd*)self, 3052);
-		var label3048 = (CStatic*)aime((CWnd*)self, 3048);
-		var label3053 = (CStatic*)aime((CWnd*)self, 3053);
-		var label3050 = (CStatic*)aime((CWnd*)self, 3050);
-		var item3038 = aime((CWnd*)self, 3038);
-		var slider3040 = (CSliderCtrl*)aime((CWnd*)self, 3040);
-		var slider3043 = (CSliderCtrl*)aime((CWnd*)self, 3043);
-		var slider3046 = (CSliderCtrl*)aime((CWnd*)self, 3046);
-		var slider3056 = (CSliderCtrl*)aime((CWnd*)self, 3056);
-		var slider2478 = (CSliderCtrl*)aime((CWnd*)self, 2478);
-		var slider3054 = (CSliderCtrl*)aime((CWnd*)self, 3054);
-		var slider2479 = (CSliderCtrl*)aime((CWnd*)self, 2479);
-		var edit3041 = (CEdit*)aime((CWnd*)self, 3041);
-		var edit3044 = (CEdit*)aime((CWnd*)self, 3044);
-		var edit3047 = (CEdit*)aime((CWnd*)self, 3047);
-		var edit3057 = (CEdit*)aime((CWnd*)self, 3057);
-		var edit3049 = (CEdit*)aime((CWnd*)self, 3049);
-		var edit3055 = (CEdit*)aime((CWnd*)self, 3055);
-		var edit3051 = (CEdit*)aime((CWnd*)self, 3051);
-		aint(item3038, bEnable);
-		aint(item3039, bEnable);
-		aint((CWnd*)label3042, bEnable);
-		aint((CWnd*)label3045, bEnable);
-		aint((CWnd*)label3052, bEnable);
-		aint((CWnd*)label3048, bEnable);
-		aint((CWnd*)label3053, bEnable);
-		aint((CWnd*)label3050, bEnable);
-		aint((CWnd*)slider3040, bEnable);
-		aint((CWnd*)slider3043, bEnable);
-		aint((CWnd*)slider3046, bEnable);
-		aint((CWnd*)slider3056, bEnable);
-		aint((CWnd*)slider2478, bEnable);
-		aint((CWnd*)slider3054, bEnable);
-		aint((CWnd*)slider2479, bEnable);
-		aint((CWnd*)edit3041, bEnable);
-		aint((CWnd*)edit3044, bEnable);
-		aint((CWnd*)edit3047, bEnable);
-		aint((CWnd*)edit3057, bEnable);
-		aint((CWnd*)edit3049, bEnable);
-		aint((CWnd*)edit3055, bEnable);
-		aint((CWnd*)edit3051, bEnable);
+		var item3039 = CWnd__GetDlgItem((CWnd*)self, 3039);
+		var label3042 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3042);
+		var label3045 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3045);
+		var label3052 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3052);
+		var label3048 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3048);
+		var label3053 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3053);
+		var label3050 = (CStatic*)CWnd__GetDlgItem((CWnd*)self, 3050);
+		var item3038 = CWnd__GetDlgItem((CWnd*)self, 3038);
+		var slider3040 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 3040);
+		var slider3043 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 3043);
+		var slider3046 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 3046);
+		var slider3056 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 3056);
+		var slider2478 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 2478);
+		var slider3054 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 3054);
+		var slider2479 = (CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 2479);
+		var edit3041 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3041);
+		var edit3044 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3044);
+		var edit3047 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3047);
+		var edit3057 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3057);
+		var edit3049 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3049);
+		var edit3055 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3055);
+		var edit3051 = (CEdit*)CWnd__GetDlgItem((CWnd*)self, 3051);
+		CWnd__EnableWindow(item3038, bEnable);
+		CWnd__EnableWindow(item3039, bEnable);
+		CWnd__EnableWindow((CWnd*)label3042, bEnable);
+		CWnd__EnableWindow((CWnd*)label3045, bEnable);
+		CWnd__EnableWindow((CWnd*)label3052, bEnable);
+		CWnd__EnableWindow((CWnd*)label3048, bEnable);
+		CWnd__EnableWindow((CWnd*)label3053, bEnable);
+		CWnd__EnableWindow((CWnd*)label3050, bEnable);
+		CWnd__EnableWindow((CWnd*)slider3040, bEnable);
+		CWnd__EnableWindow((CWnd*)slider3043, bEnable);
+		CWnd__EnableWindow((CWnd*)slider3046, bEnable);
+		CWnd__EnableWindow((CWnd*)slider3056, bEnable);
+		CWnd__EnableWindow((CWnd*)slider2478, bEnable);
+		CWnd__EnableWindow((CWnd*)slider3054, bEnable);
+		CWnd__EnableWindow((CWnd*)slider2479, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3041, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3044, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3047, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3057, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3049, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3055, bEnable);
+		CWnd__EnableWindow((CWnd*)edit3051, bEnable);
 	}
 
 	internal static unsafe CObject* addz()
@@ -1419,7 +1419,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adea()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adeg(CPathFollowerFilterPage* self)
@@ -1429,7 +1429,7 @@ internal partial class Module1
 
 	internal static unsafe int ades(CPathFollowerFilterPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe CObject* adev()
@@ -1463,7 +1463,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adew()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adfc(CPathFollowerMethodPage* self)
@@ -1473,7 +1473,7 @@ internal partial class Module1
 
 	internal static unsafe int adfu(CPathFollowerMethodPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* adgc(CPathTabCtrl* self)
@@ -1512,7 +1512,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adgj()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adgp(CPathFollowerNewDlg* self)

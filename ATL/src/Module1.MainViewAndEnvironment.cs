@@ -33,7 +33,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adgy()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe void adhd(CPathFollowerPathPage* self, CDataExchange* pDX)
@@ -47,13 +47,13 @@ internal partial class Module1
 
 	internal static unsafe int adhj(CPathFollowerPathPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe void adhl(CPathFollowerPathPage* self, int bEnable)
 	{
-		aint(aime((CWnd*)self, 3868), bEnable);
-		aint(aime((CWnd*)self, 1014), bEnable);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 3868), bEnable);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1014), bEnable);
 	}
 
 	internal static unsafe CObject* adhn()
@@ -82,7 +82,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adho()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adhu(CPathFollowerSpeedPage* self)
@@ -92,7 +92,7 @@ internal partial class Module1
 
 	internal static unsafe int adim(CPathFollowerSpeedPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* adit(CPayloadDlg* self)
@@ -184,8 +184,8 @@ internal partial class Module1
 
 	internal static unsafe void admw(CPositionVelocityDlg* self, int usePosition, int useThreeD, int useVelocity)
 	{
-		aint(aime((CWnd*)self, 1194), usePosition);
-		aint(aime((CWnd*)self, 1195), usePosition);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1194), usePosition);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1195), usePosition);
 		int velocityThreeD;
 		int positionThreeD;
 		// The third position control is enabled only when both position and 3-D are on. The same
@@ -198,14 +198,14 @@ internal partial class Module1
 		{
 			positionThreeD = 0;
 		}
-		aint(aime((CWnd*)self, 1196), positionThreeD);
-		aint(aime((CWnd*)self, 1197), useThreeD);
-		aint(aime((CWnd*)self, 1198), useThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1196), positionThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1197), useThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1198), useThreeD);
 		// Control 1199 is always enabled, whatever the flags.
-		aint(aime((CWnd*)self, 1199), 1);
-		aint(aime((CWnd*)self, 1202), useVelocity);
-		aint(aime((CWnd*)self, 1209), useVelocity);
-		aint(aime((CWnd*)self, 1206), useVelocity);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1199), 1);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1202), useVelocity);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1209), useVelocity);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1206), useVelocity);
 		if (useVelocity != 0 && useThreeD != 0)
 		{
 			velocityThreeD = 1;
@@ -214,11 +214,11 @@ internal partial class Module1
 		{
 			velocityThreeD = 0;
 		}
-		aint(aime((CWnd*)self, 1205), velocityThreeD);
-		aint(aime((CWnd*)self, 1207), velocityThreeD);
-		aint(aime((CWnd*)self, 1208), velocityThreeD);
-		aint(aime((CWnd*)self, 1203), useVelocity);
-		aint(aime((CWnd*)self, 1204), useVelocity);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1205), velocityThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1207), velocityThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1208), velocityThreeD);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1203), useVelocity);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1204), useVelocity);
 	}
 
 	internal static unsafe void adna(CPositionVelocityDlg* self)
@@ -229,7 +229,7 @@ internal partial class Module1
 	internal static unsafe void adnb(CPositionVelocityDlg* self)
 	{
 		adms(self);
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* adnp(CRenderDlg* self)
@@ -248,7 +248,7 @@ internal partial class Module1
 
 	internal static unsafe int adof(CSelectObjectDlg* self)
 	{
-		aimr((CDialog*)self);
+		CDialog__OnInitDialog((CDialog*)self);
 		return 1;
 	}
 
@@ -259,7 +259,7 @@ internal partial class Module1
 
 	internal static unsafe void adoq(CSimonCalcOptionsDlg* self)
 	{
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* adoy(CSimulationControlsDlg* self)
@@ -269,7 +269,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adpu()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adqa(CSteerPage* self)
@@ -303,7 +303,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adre()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adrk(CThrottlePage* self)
@@ -350,7 +350,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adta()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* adtg(CWheelDataPage* self)
@@ -365,86 +365,86 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void adtz(CWheelDataPage* self, int axle, [MarshalAs(UnmanagedType.U1)] bool EnableFlag)
 	{
-		CStatic* axle0Caption = ((CStatic*)aime((CWnd*)self, 1457));
-		CStatic* axle0Label1 = ((CStatic*)aime((CWnd*)self, 2149));
-		CStatic* axle0Label2 = ((CStatic*)aime((CWnd*)self, 2150));
-		CStatic* axle0Label3 = ((CStatic*)aime((CWnd*)self, 2151));
-		CStatic* axle1Caption = ((CStatic*)aime((CWnd*)self, 1458));
-		CStatic* axle1Label1 = ((CStatic*)aime((CWnd*)self, 2152));
-		CStatic* axle1Label2 = ((CStatic*)aime((CWnd*)self, 2153));
-		CStatic* axle1Label3 = ((CStatic*)aime((CWnd*)self, 2154));
-		CStatic* axle2Caption = ((CStatic*)aime((CWnd*)self, 1459));
-		CStatic* axle2Label1 = ((CStatic*)aime((CWnd*)self, 2155));
-		CStatic* axle2Label2 = ((CStatic*)aime((CWnd*)self, 2156));
-		CStatic* axle2Label3 = ((CStatic*)aime((CWnd*)self, 2157));
-		CSliderCtrl* axle0Slider1 = ((CSliderCtrl*)aime((CWnd*)self, 1078));
-		CSliderCtrl* axle0Slider2 = ((CSliderCtrl*)aime((CWnd*)self, 1079));
-		CSliderCtrl* axle0Slider3 = ((CSliderCtrl*)aime((CWnd*)self, 1080));
-		CSliderCtrl* axle0Slider4 = ((CSliderCtrl*)aime((CWnd*)self, 1081));
-		CSliderCtrl* axle1Slider1 = ((CSliderCtrl*)aime((CWnd*)self, 1082));
-		CSliderCtrl* axle1Slider2 = ((CSliderCtrl*)aime((CWnd*)self, 1083));
-		CSliderCtrl* axle1Slider3 = ((CSliderCtrl*)aime((CWnd*)self, 1084));
-		CSliderCtrl* axle1Slider4 = ((CSliderCtrl*)aime((CWnd*)self, 1085));
-		CSliderCtrl* axle2Slider1 = ((CSliderCtrl*)aime((CWnd*)self, 1086));
-		CSliderCtrl* axle2Slider2 = ((CSliderCtrl*)aime((CWnd*)self, 1087));
-		CSliderCtrl* axle2Slider3 = ((CSliderCtrl*)aime((CWnd*)self, 1088));
-		CSliderCtrl* axle2Slider4 = ((CSliderCtrl*)aime((CWnd*)self, 1089));
-		CEdit* axle0Edit1 = ((CEdit*)aime((CWnd*)self, 1430));
-		CEdit* axle0Edit2 = ((CEdit*)aime((CWnd*)self, 1431));
-		CEdit* axle0Edit3 = ((CEdit*)aime((CWnd*)self, 1432));
-		CEdit* axle0Edit4 = ((CEdit*)aime((CWnd*)self, 1433));
-		CEdit* axle1Edit1 = ((CEdit*)aime((CWnd*)self, 1434));
-		CEdit* axle1Edit2 = ((CEdit*)aime((CWnd*)self, 1435));
-		CEdit* axle1Edit3 = ((CEdit*)aime((CWnd*)self, 1436));
-		CEdit* axle1Edit4 = ((CEdit*)aime((CWnd*)self, 1437));
-		CEdit* axle2Edit1 = ((CEdit*)aime((CWnd*)self, 1438));
-		CEdit* axle2Edit2 = ((CEdit*)aime((CWnd*)self, 1439));
-		CEdit* axle2Edit3 = ((CEdit*)aime((CWnd*)self, 1440));
-		CEdit* axle2Edit4 = ((CEdit*)aime((CWnd*)self, 1441));
+		CStatic* axle0Caption = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 1457));
+		CStatic* axle0Label1 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2149));
+		CStatic* axle0Label2 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2150));
+		CStatic* axle0Label3 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2151));
+		CStatic* axle1Caption = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 1458));
+		CStatic* axle1Label1 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2152));
+		CStatic* axle1Label2 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2153));
+		CStatic* axle1Label3 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2154));
+		CStatic* axle2Caption = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 1459));
+		CStatic* axle2Label1 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2155));
+		CStatic* axle2Label2 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2156));
+		CStatic* axle2Label3 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2157));
+		CSliderCtrl* axle0Slider1 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1078));
+		CSliderCtrl* axle0Slider2 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1079));
+		CSliderCtrl* axle0Slider3 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1080));
+		CSliderCtrl* axle0Slider4 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1081));
+		CSliderCtrl* axle1Slider1 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1082));
+		CSliderCtrl* axle1Slider2 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1083));
+		CSliderCtrl* axle1Slider3 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1084));
+		CSliderCtrl* axle1Slider4 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1085));
+		CSliderCtrl* axle2Slider1 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1086));
+		CSliderCtrl* axle2Slider2 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1087));
+		CSliderCtrl* axle2Slider3 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1088));
+		CSliderCtrl* axle2Slider4 = ((CSliderCtrl*)CWnd__GetDlgItem((CWnd*)self, 1089));
+		CEdit* axle0Edit1 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1430));
+		CEdit* axle0Edit2 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1431));
+		CEdit* axle0Edit3 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1432));
+		CEdit* axle0Edit4 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1433));
+		CEdit* axle1Edit1 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1434));
+		CEdit* axle1Edit2 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1435));
+		CEdit* axle1Edit3 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1436));
+		CEdit* axle1Edit4 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1437));
+		CEdit* axle2Edit1 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1438));
+		CEdit* axle2Edit2 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1439));
+		CEdit* axle2Edit3 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1440));
+		CEdit* axle2Edit4 = ((CEdit*)CWnd__GetDlgItem((CWnd*)self, 1441));
 		if (axle == 0)
 		{
-			aint((CWnd*)axle0Caption, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Label1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Label2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Label3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Slider1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Slider2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Slider3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Slider4, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Edit1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Edit2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Edit3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle0Edit4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Caption, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Label1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Label2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Label3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Slider1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Slider2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Slider3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Slider4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Edit1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Edit2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Edit3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle0Edit4, EnableFlag ? 1 : 0);
 		}
 		else if (axle == 1)
 		{
-			aint((CWnd*)axle1Caption, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Label1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Label2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Label3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Slider1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Slider2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Slider3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Slider4, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Edit1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Edit2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Edit3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle1Edit4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Caption, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Label1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Label2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Label3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Slider1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Slider2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Slider3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Slider4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Edit1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Edit2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Edit3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle1Edit4, EnableFlag ? 1 : 0);
 		}
 		else if (axle == 2)
 		{
-			aint((CWnd*)axle2Caption, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Label1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Label2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Label3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Slider1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Slider2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Slider3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Slider4, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Edit1, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Edit2, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Edit3, EnableFlag ? 1 : 0);
-			aint((CWnd*)axle2Edit4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Caption, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Label1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Label2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Label3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Slider1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Slider2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Slider3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Slider4, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Edit1, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Edit2, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Edit3, EnableFlag ? 1 : 0);
+			CWnd__EnableWindow((CWnd*)axle2Edit4, EnableFlag ? 1 : 0);
 		}
 	}
 
@@ -591,7 +591,7 @@ internal partial class Module1
 
 	internal static unsafe int adyl(CDistanceToolDlg* self)
 	{
-		aimr((CDialog*)self);
+		CDialog__OnInitDialog((CDialog*)self);
 		adym(self);
 		return 1;
 	}
@@ -609,7 +609,7 @@ internal partial class Module1
 	internal static unsafe void adyu(CDistanceToolDlg* self)
 	{
 		adyr(self);
-		aiox((CDialog*)self);
+		CDialog__OnCancel((CDialog*)self);
 	}
 
 	internal static unsafe AFX_MSGMAP* adzf(CEnvTabCtrl* self)
@@ -648,7 +648,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* adzx()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* aead(CEnvInfoLocationPage* self)
@@ -666,12 +666,12 @@ internal partial class Module1
 		{
 			return 0;
 		}
-		return aiqu((CPropertyPage*)self);
+		return CPropertyPage__OnKillActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe int aeal(CEnvInfoLocationPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe CObject* aeao()
@@ -700,7 +700,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* aeap()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* aeav(CEnvInfoPhysicalPage* self)
@@ -717,12 +717,12 @@ internal partial class Module1
 		{
 			return 0;
 		}
-		return aiqu((CPropertyPage*)self);
+		return CPropertyPage__OnKillActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe int aebc(CEnvInfoPhysicalPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe CObject* aebe()
@@ -751,7 +751,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* aebf()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* aebl(CEnvInfoSkyPage* self)
@@ -765,13 +765,13 @@ internal partial class Module1
 
 	internal static unsafe void aeby(CEnvInfoSkyPage* self, int bEnable)
 	{
-		aint(aime((CWnd*)self, 4286), bEnable);
-		aint(aime((CWnd*)self, 4287), bEnable);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 4286), bEnable);
+		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 4287), bEnable);
 	}
 
 	internal static unsafe int aecb(CEnvInfoSkyPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	internal static unsafe CObject* aecj()
@@ -800,7 +800,7 @@ internal partial class Module1
 
 	internal static unsafe CRuntimeClass* aeck()
 	{
-		return aiqr();
+		return CPropertyPage__GetRuntimeClass();
 	}
 
 	internal static unsafe AFX_MSGMAP* aecq(CEnvInfoTerrainPage* self)
@@ -814,18 +814,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int aect(CEnvInfoTerrainPage* self)
 	{
-		aimi((CWnd*)self, 1);
+		CWnd__UpdateData((CWnd*)self, 1);
 		EnvTerrainFlag = 1;
 		if (aecv(self) != 0)
 		{
-			return aiqu((CPropertyPage*)self);
+			return CPropertyPage__OnKillActive((CPropertyPage*)self);
 		}
 		return 0;
 	}
 
 	internal static unsafe int aecx(CEnvInfoTerrainPage* self)
 	{
-		return aiqt((CPropertyPage*)self);
+		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
 	/// <summary>
@@ -902,7 +902,7 @@ internal partial class Module1
 
 	internal static unsafe void aehc(CFileOpen* self, CWnd* pWnd)
 	{
-		aimk((CWnd*)self);
+		CWnd__Default((CWnd*)self);
 	}
 
 	internal static unsafe int aehd(CFileOpen* self, int nIDCtl, tagCOMPAREITEMSTRUCT* lpCompareItemStruct)

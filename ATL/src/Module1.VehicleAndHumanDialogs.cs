@@ -44,7 +44,7 @@ internal partial class Module1
 
     internal static unsafe void xbp(CWnd* self)
     {
-        aimk(self);
+        CWnd__Default(self);
     }
 
     internal static unsafe void xbq(CWnd* self, CDataExchange* pDX)
@@ -79,12 +79,12 @@ internal partial class Module1
 
     internal static unsafe void xee(CCheckBox* self, uint nChar, uint nRepCnt, uint nFlags)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     internal static unsafe void xef(CCheckBox* self)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     internal static unsafe AFX_MSGMAP* xeo(CCopyObjectDlg* self)
@@ -93,14 +93,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aims is reached only when xes returns nonzero, after aimi has run with 1.
+    /// CDialog__OnOK is reached only when xes returns nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
     internal static unsafe void xer(CCopyObjectDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (xes(self) != 0)
         {
-            aims((CDialog*)self);
+            CDialog__OnOK((CDialog*)self);
         }
     }
 
@@ -110,7 +110,7 @@ internal partial class Module1
 
     internal static unsafe void xfb(CWnd* self, CWnd* pNewWnd)
     {
-        aimk(self);
+        CWnd__Default(self);
     }
 
     internal static unsafe AFX_MSGMAP* xfh(CCurrentTimeDlg* self)
@@ -145,17 +145,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// xhl runs before aiox.
+    /// xhl runs before CDialog__OnCancel.
     /// </summary>
     internal static unsafe void xhb(CExportVariablesDlg* self)
     {
         xhl(self);
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe void xhg(CExportVariablesDlg* self)
     {
-        aint(aime((CWnd*)self, 1), 1);
+        CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1), 1);
     }
 
     /// <summary>
@@ -238,17 +238,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The environment is reset before aiox runs on the dialog.
+    /// The environment is reset before CDialog__OnCancel runs on the dialog.
     /// </summary>
     internal static unsafe void xiv(CImageToolDlg* self)
     {
         xiu(self);
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe CRuntimeClass* xje()
     {
-        return aiqr();
+        return CPropertyPage__GetRuntimeClass();
     }
 
     internal static unsafe AFX_MSGMAP* xjk(COriginPage* self)
@@ -257,22 +257,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi is run with 1 before the flag is tested, so the test sees the state left by that call.
-    /// A nonzero OriginPageErrFlag returns 0 and skips aiqu.
+    /// CWnd__UpdateData is run with 1 before the flag is tested, so the test sees the state left by that call.
+    /// A nonzero OriginPageErrFlag returns 0 and skips CPropertyPage__OnKillActive.
     /// </summary>
     internal static unsafe int xjn(COriginPage* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (OriginPageErrFlag != 0)
         {
             return 0;
         }
-        return aiqu((CPropertyPage*)self);
+        return CPropertyPage__OnKillActive((CPropertyPage*)self);
     }
 
     internal static unsafe void xjo(COriginPage* self)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     internal static unsafe void xkm(CEventObjArray* self)
@@ -292,7 +292,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* xmm()
     {
-        return aiqr();
+        return CPropertyPage__GetRuntimeClass();
     }
 
     internal static unsafe AFX_MSGMAP* xms(CRotatePage* self)
@@ -301,27 +301,27 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This follows the same order as the origin page. aimi runs first, and a nonzero
-    /// RotatePageErrFlag returns 0 without calling aiqu.
+    /// This follows the same order as the origin page. CWnd__UpdateData runs first, and a nonzero
+    /// RotatePageErrFlag returns 0 without calling CPropertyPage__OnKillActive.
     /// </summary>
     internal static unsafe int xmv(CRotatePage* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (RotatePageErrFlag != 0)
         {
             return 0;
         }
-        return aiqu((CPropertyPage*)self);
+        return CPropertyPage__OnKillActive((CPropertyPage*)self);
     }
 
     internal static unsafe void xmw(CRotatePage* self)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     internal static unsafe CRuntimeClass* xnf()
     {
-        return aiqr();
+        return CPropertyPage__GetRuntimeClass();
     }
 
     internal static unsafe AFX_MSGMAP* xnl(CScalePage* self)
@@ -330,22 +330,22 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This follows the same order as the origin page. aimi runs first, and a nonzero
-    /// ScalePageErrFlag returns 0 without calling aiqu.
+    /// This follows the same order as the origin page. CWnd__UpdateData runs first, and a nonzero
+    /// ScalePageErrFlag returns 0 without calling CPropertyPage__OnKillActive.
     /// </summary>
     internal static unsafe int xno(CScalePage* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (ScalePageErrFlag != 0)
         {
             return 0;
         }
-        return aiqu((CPropertyPage*)self);
+        return CPropertyPage__OnKillActive((CPropertyPage*)self);
     }
 
     internal static unsafe void xnp(CScalePage* self)
     {
-        aimk((CWnd*)self);
+        CWnd__Default((CWnd*)self);
     }
 
     internal static unsafe AFX_MSGMAP* xob(CShowPathDlg* self)
@@ -360,7 +360,7 @@ internal partial class Module1
 
     internal static unsafe void xoh(CWnd* self, uint nState, CWnd* pWndOther, int bMinimized)
     {
-        aimk(self);
+        CWnd__Default(self);
     }
 
     internal static unsafe AFX_MSGMAP* xor(CSignalLightPropertiesDlg* self)
@@ -380,7 +380,7 @@ internal partial class Module1
 
     internal static unsafe CRuntimeClass* xpx()
     {
-        return aiqr();
+        return CPropertyPage__GetRuntimeClass();
     }
 
     internal static unsafe AFX_MSGMAP* xqd(CSpeedPage* self)
@@ -545,7 +545,7 @@ internal partial class Module1
 
     internal static unsafe void xug(CTransformVehGeometryDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* xuv(HuContactEllipsoidsDlg* self)
@@ -567,13 +567,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimr runs before control 3010 is passed to aimg. This returns 0, unlike zau and zvm, which
+    /// CDialog__OnInitDialog runs before control 3010 is passed to CWnd__SetFocus. This returns 0, unlike zau and zvm, which
     /// return 1.
     /// </summary>
     internal static unsafe int xvq(CHuEllipNameDlg* self)
     {
-        aimr((CDialog*)self);
-        aimg(aime((CWnd*)self, 3010));
+        CDialog__OnInitDialog((CDialog*)self);
+        CWnd__SetFocus(CWnd__GetDlgItem((CWnd*)self, 3010));
         return 0;
     }
 
@@ -697,12 +697,12 @@ internal partial class Module1
 
     internal static unsafe void ydb(CHumCGDlg* self)
     {
-        aims((CDialog*)self);
+        CDialog__OnOK((CDialog*)self);
     }
 
     internal static unsafe void ydg(CHumCGDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* ydp(C2DBrakeAssemblyDlg* self)
@@ -712,7 +712,7 @@ internal partial class Module1
 
     internal static unsafe void ydw(C2DBrakeAssemblyDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* yee(C2DBrakeDesigner* self)
@@ -763,7 +763,7 @@ internal partial class Module1
 
     internal static unsafe void yht(C2DSteeringSystemDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* yid(C2DTireDataDlg* self)
@@ -777,7 +777,7 @@ internal partial class Module1
 
     internal static unsafe void yik(C2DTireDataDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe void yio(CABSDesignerDlg* self)
@@ -852,7 +852,7 @@ internal partial class Module1
 
     internal static unsafe void you(CBrakeAssemblyDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe void yov(CBrakeAssemblyDlg* self)
@@ -1001,17 +1001,17 @@ internal partial class Module1
 
     internal static unsafe void zap(CSIVehCGDlg* self)
     {
-        aims((CDialog*)self);
+        CDialog__OnOK((CDialog*)self);
     }
 
     internal static unsafe void zas(CSIVehCGDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe int zau(CSIVehCGDlg* self)
     {
-        aimr((CDialog*)self);
+        CDialog__OnInitDialog((CDialog*)self);
         return 1;
     }
 
@@ -1021,11 +1021,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi runs with 1 before zbt.
+    /// CWnd__UpdateData runs with 1 before zbt.
     /// </summary>
     internal static unsafe void zbm(CSIVehicleEditorDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         zbt(self);
     }
 
@@ -1036,7 +1036,7 @@ internal partial class Module1
 
     internal static unsafe void zcf(CDeleteFromComboDlg* self)
     {
-        aims((CDialog*)self);
+        CDialog__OnOK((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* zco(CDifferentialDataDlg* self)
@@ -1077,14 +1077,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aims runs only when zge reports nonzero, after aimi has run with 1.
+    /// CDialog__OnOK runs only when zge reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
     internal static unsafe void zgc(CFyVsCamberAngleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (zge(self) != 0)
         {
-            aims((CDialog*)self);
+            CDialog__OnOK((CDialog*)self);
         }
     }
 
@@ -1098,14 +1098,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aims runs only when zhl reports nonzero, after aimi has run with 1.
+    /// CDialog__OnOK runs only when zhl reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
     internal static unsafe void zho(CFyVsSlipAngleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (zhl(self) != 0)
         {
-            aims((CDialog*)self);
+            CDialog__OnOK((CDialog*)self);
         }
     }
 
@@ -1181,14 +1181,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aims runs only when zkw reports nonzero, after aimi has run with 1.
+    /// CDialog__OnOK runs only when zkw reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
     internal static unsafe void zky(CLiningFrictionProperties* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         if (zkw(self) != 0)
         {
-            aims((CDialog*)self);
+            CDialog__OnOK((CDialog*)self);
         }
     }
 
@@ -1263,7 +1263,7 @@ internal partial class Module1
 
     internal static unsafe int zvm(CTireInfoSaveAs* self)
     {
-        aimr((CDialog*)self);
+        CDialog__OnInitDialog((CDialog*)self);
         return 1;
     }
 
@@ -1284,7 +1284,7 @@ internal partial class Module1
 
     internal static unsafe void zxv(CVe3DStiffnessDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* zys(CVeContactSurfaceDlg* self)
@@ -1313,12 +1313,12 @@ internal partial class Module1
 
     internal static unsafe void aaab(CVehCGDlg* self)
     {
-        aims((CDialog*)self);
+        CDialog__OnOK((CDialog*)self);
     }
 
     internal static unsafe void aaal(CVehCGDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* aaba(CVehHandlingPropertiesDlg* self)
@@ -1340,12 +1340,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi runs with 1 before aims.
+    /// CWnd__UpdateData runs with 1 before CDialog__OnOK.
     /// </summary>
     internal static unsafe void aadt(CVehicleContactNameDlg* self)
     {
-        aimi((CWnd*)self, 1);
-        aims((CDialog*)self);
+        CWnd__UpdateData((CWnd*)self, 1);
+        CDialog__OnOK((CDialog*)self);
     }
 
     internal static unsafe void aafo(VeContactSurfaces.VeSurface* self)
@@ -1375,23 +1375,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Each wizard handler runs aimi with 1 before aang, so aang sees the state left by aimi.
+    /// Each wizard handler runs CWnd__UpdateData with 1 before aang, so aang sees the state left by CWnd__UpdateData.
     /// </summary>
     internal static unsafe void aamy(CVehWiz2AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aang(self);
     }
 
     internal static unsafe void aane(CVehWiz2AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aang(self);
     }
 
     internal static unsafe void aanf(CVehWiz2AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aang(self);
     }
 
@@ -1405,23 +1405,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi runs with 1 before aaoc.
+    /// CWnd__UpdateData runs with 1 before aaoc.
     /// </summary>
     internal static unsafe void aanu(CVehWiz2AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaoc(self);
     }
 
     internal static unsafe void aany(CVehWiz2AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaoc(self);
     }
 
     internal static unsafe void aaob(CVehWiz2AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaoc(self);
     }
 
@@ -1436,7 +1436,7 @@ internal partial class Module1
 
     internal static unsafe void aaos(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapc(self);
     }
 
@@ -1445,40 +1445,40 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void aaox(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaow(self);
         aapc(self);
     }
 
     /// <summary>
-    /// This uses the same order as aaox: aimi, then aaow, then aapc.
+    /// This uses the same order as aaox: CWnd__UpdateData, then aaow, then aapc.
     /// </summary>
     internal static unsafe void aaoy(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaow(self);
         aapc(self);
     }
 
     /// <summary>
-    /// This uses the same order as aaox: aimi, then aaow, then aapc.
+    /// This uses the same order as aaox: CWnd__UpdateData, then aaow, then aapc.
     /// </summary>
     internal static unsafe void aaoz(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaow(self);
         aapc(self);
     }
 
     internal static unsafe void aapa(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapc(self);
     }
 
     internal static unsafe void aapb(CVehWiz3AxleDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapc(self);
     }
 
@@ -1488,23 +1488,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi runs with 1 before aapy.
+    /// CWnd__UpdateData runs with 1 before aapy.
     /// </summary>
     internal static unsafe void aapq(CVehWiz3AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapy(self);
     }
 
     internal static unsafe void aapu(CVehWiz3AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapy(self);
     }
 
     internal static unsafe void aapx(CVehWiz3AxleTrlrDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aapy(self);
     }
 
@@ -1518,17 +1518,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// aimi runs with 1 before aaqt.
+    /// CWnd__UpdateData runs with 1 before aaqt.
     /// </summary>
     internal static unsafe void aaqn(CVehWizTrailerDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaqt(self);
     }
 
     internal static unsafe void aaqs(CVehWizTrailerDlg* self)
     {
-        aimi((CWnd*)self, 1);
+        CWnd__UpdateData((CWnd*)self, 1);
         aaqt(self);
     }
 
@@ -1570,7 +1570,7 @@ internal partial class Module1
 
     internal static unsafe void aaud(CVeMaterialPropertiesDlg* self)
     {
-        aiox((CDialog*)self);
+        CDialog__OnCancel((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* aauy(CVeSaveAsDlg* self)
@@ -1580,7 +1580,7 @@ internal partial class Module1
 
     internal static unsafe int aavb(CVeSaveAsDlg* self)
     {
-        aimr((CDialog*)self);
+        CDialog__OnInitDialog((CDialog*)self);
         return 1;
     }
 }

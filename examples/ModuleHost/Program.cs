@@ -12,8 +12,8 @@ internal static unsafe class Program
         var dialog = (CUserPrefDlg*)Marshal.AllocHGlobal(sizeof(CUserPrefDlg));
         Module1.CUserPrefDlg__OnSelchangeResolutionCombo(dialog);
         Module1.CUserPrefDlg__OnOK(dialog);
-        Console.WriteLine("Control 1011 enabled: " + Module1.Window(Module1.aime((CWnd*)dialog, 1011)).Enabled);
-        Console.WriteLine("Control 1015 enabled: " + Module1.Window(Module1.aime((CWnd*)dialog, 1015)).Enabled);
+        Console.WriteLine("Control 1011 enabled: " + Module1.Window(Module1.CWnd__GetDlgItem((CWnd*)dialog, 1011)).Enabled);
+        Console.WriteLine("Control 1015 enabled: " + Module1.Window(Module1.CWnd__GetDlgItem((CWnd*)dialog, 1015)).Enabled);
         Console.WriteLine("Dialog ended with: " + Module1.Window(dialog).EndResult);
 
         Console.WriteLine("Check(37): " + Module1.Check(37));
