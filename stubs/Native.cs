@@ -209,7 +209,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adhf()
+    internal static unsafe AFX_MSGMAP* CPathFollowerPathPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -219,12 +219,12 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adhv()
+    internal static unsafe AFX_MSGMAP* CPathFollowerSpeedPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adiu()
+    internal static unsafe AFX_MSGMAP* CPayloadDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -239,7 +239,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe AFX_MSGMAP* adlt()
+    internal static unsafe AFX_MSGMAP* CPositionVelocityDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -256,27 +256,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* adnq()
+    internal static unsafe AFX_MSGMAP* CRenderDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adoe()
+    internal static unsafe AFX_MSGMAP* CSelectObjectDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adoo()
+    internal static unsafe AFX_MSGMAP* CSimonCalcOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adoz()
+    internal static unsafe AFX_MSGMAP* CSimulationControlsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adqb()
+    internal static unsafe AFX_MSGMAP* CSteerPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -285,7 +285,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* adrl()
+    internal static unsafe AFX_MSGMAP* CThrottlePage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -294,7 +294,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* adsl()
+    internal static unsafe AFX_MSGMAP* CVehicleMeshDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -304,7 +304,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adth()
+    internal static unsafe AFX_MSGMAP* CWheelDataPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -314,7 +314,7 @@ internal partial class Module1
         return NativeRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* adum()
+    internal static unsafe AFX_MSGMAP* CWheelsSheet__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -338,7 +338,7 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* advj()
+    internal static unsafe AFX_MSGMAP* CameraNameDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -359,12 +359,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* adyb()
+    internal static unsafe AFX_MSGMAP* ConfirmDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adyk()
+    internal static unsafe AFX_MSGMAP* CDistanceToolDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -386,12 +386,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* adzg()
+    internal static unsafe AFX_MSGMAP* CEnvTabCtrl__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adzq()
+    internal static unsafe AFX_MSGMAP* CEnvInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -401,7 +401,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* aeae()
+    internal static unsafe AFX_MSGMAP* CEnvInfoLocationPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -416,7 +416,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* aeaw()
+    internal static unsafe AFX_MSGMAP* CEnvInfoPhysicalPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -431,7 +431,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* aebm()
+    internal static unsafe AFX_MSGMAP* CEnvInfoSkyPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -441,7 +441,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* aecr()
+    internal static unsafe AFX_MSGMAP* CEnvInfoTerrainPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -459,12 +459,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aeed()
+    internal static unsafe AFX_MSGMAP* CGridDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aegf()
+    internal static unsafe AFX_MSGMAP* CHVERSNTApp__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -474,7 +474,7 @@ internal partial class Module1
         return NativeRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* aegv()
+    internal static unsafe AFX_MSGMAP* CFileOpen__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -493,7 +493,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aeht()
+    internal static unsafe AFX_MSGMAP* CHversNtAbout__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -508,7 +508,7 @@ internal partial class Module1
         return NativeRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* aeja()
+    internal static unsafe AFX_MSGMAP* CHVERSNTDoc__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -536,7 +536,7 @@ internal partial class Module1
         return NativeRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* aelp()
+    internal static unsafe AFX_MSGMAP* CHVERSNTView__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -614,7 +614,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* afcz()
+    internal static unsafe AFX_MSGMAP* CHveSlider__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -634,12 +634,12 @@ internal partial class Module1
         return NativeRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* afdy()
+    internal static unsafe AFX_MSGMAP* CMainFrame__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* afea()
+    internal static unsafe AFX_MSGMAP* CMainToolBar__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -652,12 +652,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* afgp()
+    internal static unsafe AFX_MSGMAP* ProgressWnd__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* afif()
+    internal static unsafe AFX_MSGMAP* CFileSaveAs__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -666,7 +666,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* afjy()
+    internal static unsafe AFX_MSGMAP* CTechSupport__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1174,17 +1174,17 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xcp()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignAirDiscBrake__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xeb()
+    internal static unsafe AFX_MSGMAP* CCheckBox__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xep()
+    internal static unsafe AFX_MSGMAP* CCopyObjectDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1194,17 +1194,17 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* xfi()
+    internal static unsafe AFX_MSGMAP* CCurrentTimeDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xfy()
+    internal static unsafe AFX_MSGMAP* DecimateTessellateDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xgu()
+    internal static unsafe AFX_MSGMAP* CExportVariablesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1213,12 +1213,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xhz()
+    internal static unsafe AFX_MSGMAP* CImageToolTabCtrl__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xis()
+    internal static unsafe AFX_MSGMAP* CImageToolDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1245,27 +1245,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xjl()
+    internal static unsafe AFX_MSGMAP* COriginPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xkx()
+    internal static unsafe AFX_MSGMAP* CPreviewWindowDialogMulti__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xmt()
+    internal static unsafe AFX_MSGMAP* CRotatePage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xnm()
+    internal static unsafe AFX_MSGMAP* CScalePage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xoc()
+    internal static unsafe AFX_MSGMAP* CShowPathDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1274,7 +1274,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xos()
+    internal static unsafe AFX_MSGMAP* CSignalLightPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1287,7 +1287,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xqe()
+    internal static unsafe AFX_MSGMAP* CSpeedPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1296,7 +1296,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xrq()
+    internal static unsafe AFX_MSGMAP* CTrafficSignalEditorDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1317,247 +1317,247 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xud()
+    internal static unsafe AFX_MSGMAP* CTransformVehGeometryDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xuw()
+    internal static unsafe AFX_MSGMAP* HuContactEllipsoidsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xvo()
+    internal static unsafe AFX_MSGMAP* CHuEllipNameDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xwy()
+    internal static unsafe AFX_MSGMAP* HuGebodDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xxy()
+    internal static unsafe AFX_MSGMAP* HuInertiaDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xyj()
+    internal static unsafe AFX_MSGMAP* CHuInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xza()
+    internal static unsafe AFX_MSGMAP* CHuInjuryToleranceDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xzk()
+    internal static unsafe AFX_MSGMAP* HuJointDataDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xzx()
+    internal static unsafe AFX_MSGMAP* HuJointPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ybw()
+    internal static unsafe AFX_MSGMAP* HuMaterialPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yda()
+    internal static unsafe AFX_MSGMAP* CHumCGDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ydq()
+    internal static unsafe AFX_MSGMAP* C2DBrakeAssemblyDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yef()
+    internal static unsafe AFX_MSGMAP* C2DBrakeDesigner__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yep()
+    internal static unsafe AFX_MSGMAP* C2DCGToBackStiffnessDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yfk()
+    internal static unsafe AFX_MSGMAP* C2DCGToFrontStiffnessDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yge()
+    internal static unsafe AFX_MSGMAP* C2DCGToLeftStiffnessDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ygx()
+    internal static unsafe AFX_MSGMAP* C2DCGToRightStiffnessDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yhq()
+    internal static unsafe AFX_MSGMAP* C2DSteeringSystemDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yie()
+    internal static unsafe AFX_MSGMAP* C2DTireDataDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yis()
+    internal static unsafe AFX_MSGMAP* CABSDesignerDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yjp()
+    internal static unsafe AFX_MSGMAP* CABSSystemDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ykl()
+    internal static unsafe AFX_MSGMAP* CAddToComboBoxDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ykw()
+    internal static unsafe AFX_MSGMAP* CAeroDynamicDragDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yln()
+    internal static unsafe AFX_MSGMAP* CAirBagDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ymb()
+    internal static unsafe AFX_MSGMAP* CAntiPitchDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ymw()
+    internal static unsafe AFX_MSGMAP* CBeltRestraintsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ynk()
+    internal static unsafe AFX_MSGMAP* CBodyTorsionDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ynx()
+    internal static unsafe AFX_MSGMAP* CBrakeAssemblyDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ypd()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDiskBrake__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ypu()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDualPiston__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yqk()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDualWedge__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yrb()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDuoServoBrake__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yrr()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDuplexBrake__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ysh()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignMaterialProperties__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ytb()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSCam__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ytt()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSinglePiston__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yuj()
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSingleWedge__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yva()
+    internal static unsafe AFX_MSGMAP* CBrakeSystemPreasureDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yvu()
+    internal static unsafe AFX_MSGMAP* CCamberDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ywn()
+    internal static unsafe AFX_MSGMAP* CCGToBackDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yxe()
+    internal static unsafe AFX_MSGMAP* CCgToBottDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yxs()
+    internal static unsafe AFX_MSGMAP* CCGToFrontDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yyh()
+    internal static unsafe AFX_MSGMAP* CCgToLeftSideDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yyv()
+    internal static unsafe AFX_MSGMAP* CCgToRightSideDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yzj()
+    internal static unsafe AFX_MSGMAP* CCgToTop__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yzx()
+    internal static unsafe AFX_MSGMAP* VehConnectionPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zaf()
+    internal static unsafe AFX_MSGMAP* CSITireInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zao()
+    internal static unsafe AFX_MSGMAP* CSIVehCGDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zbc()
+    internal static unsafe AFX_MSGMAP* CSIVehicleEditorDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1566,32 +1566,32 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zcc()
+    internal static unsafe AFX_MSGMAP* CDeleteFromComboDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zcp()
+    internal static unsafe AFX_MSGMAP* CDifferentialDataDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zdg()
+    internal static unsafe AFX_MSGMAP* CDrivetrainDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zek()
+    internal static unsafe AFX_MSGMAP* CEditTheComboDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zev()
+    internal static unsafe AFX_MSGMAP* CESSDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zfs()
+    internal static unsafe AFX_MSGMAP* CFyVsCamberAngleDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1601,7 +1601,7 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* zhd()
+    internal static unsafe AFX_MSGMAP* CFyVsSlipAngleDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1611,27 +1611,27 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* zil()
+    internal static unsafe AFX_MSGMAP* CInertiasDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ziz()
+    internal static unsafe AFX_MSGMAP* CInterVehicleConnectionDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zjm()
+    internal static unsafe AFX_MSGMAP* CInterVehicleConnectionDlg3D__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zjz()
+    internal static unsafe AFX_MSGMAP* CJounceReboundDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zkt()
+    internal static unsafe AFX_MSGMAP* CLiningFrictionProperties__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1641,87 +1641,87 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* zlj()
+    internal static unsafe AFX_MSGMAP* CMoveCgDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zlw()
+    internal static unsafe AFX_MSGMAP* CRollSteerDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zmp()
+    internal static unsafe AFX_MSGMAP* CSlipVsRollOffDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* znv()
+    internal static unsafe AFX_MSGMAP* CSmallCamberDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zoh()
+    internal static unsafe AFX_MSGMAP* CSmallRollSteerDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zot()
+    internal static unsafe AFX_MSGMAP* CSpindleAxisDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zps()
+    internal static unsafe AFX_MSGMAP* CSpringsShocksDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zqk()
+    internal static unsafe AFX_MSGMAP* CSteeringSystemDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zrf()
+    internal static unsafe AFX_MSGMAP* CStiffnessCoefficientsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zrt()
+    internal static unsafe AFX_MSGMAP* CSuspensionPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zso()
+    internal static unsafe AFX_MSGMAP* CTireFrictionDataDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zub()
+    internal static unsafe AFX_MSGMAP* CTireInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zvk()
+    internal static unsafe AFX_MSGMAP* CTireInfoSaveAs__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zvs()
+    internal static unsafe AFX_MSGMAP* CTirePhysicalDataDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zwu()
+    internal static unsafe AFX_MSGMAP* CTransmissionDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zxp()
+    internal static unsafe AFX_MSGMAP* CVe3DStiffnessDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zyt()
+    internal static unsafe AFX_MSGMAP* CVeContactSurfaceDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1731,12 +1731,12 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe AFX_MSGMAP* zzx()
+    internal static unsafe AFX_MSGMAP* CVehCGDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aabb()
+    internal static unsafe AFX_MSGMAP* CVehHandlingPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1745,17 +1745,17 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aads()
+    internal static unsafe AFX_MSGMAP* CVehicleContactNameDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aalp()
+    internal static unsafe AFX_MSGMAP* VehLightsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aamp()
+    internal static unsafe AFX_MSGMAP* CVehWiz2AxleDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1764,7 +1764,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aann()
+    internal static unsafe AFX_MSGMAP* CVehWiz2AxleTrlrDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1773,7 +1773,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aaoj()
+    internal static unsafe AFX_MSGMAP* CVehWiz3AxleDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1786,7 +1786,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aapj()
+    internal static unsafe AFX_MSGMAP* CVehWiz3AxleTrlrDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1795,7 +1795,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aaqf()
+    internal static unsafe AFX_MSGMAP* CVehWizTrailerDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1804,12 +1804,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aaqz()
+    internal static unsafe AFX_MSGMAP* CVeInertiaDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aasd()
+    internal static unsafe AFX_MSGMAP* CVeInfoSearchDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1818,22 +1818,22 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aatu()
+    internal static unsafe AFX_MSGMAP* CVeMaterialPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aauz()
+    internal static unsafe AFX_MSGMAP* CVeSaveAsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aavl()
+    internal static unsafe AFX_MSGMAP* CVeStrokeFactorDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aawa()
+    internal static unsafe AFX_MSGMAP* CWheelDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1846,12 +1846,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aawy()
+    internal static unsafe AFX_MSGMAP* CWheelLocationDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aaxi()
+    internal static unsafe AFX_MSGMAP* CAccelerometersDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1872,27 +1872,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aayc()
+    internal static unsafe AFX_MSGMAP* CAdvancedMeshOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aayz()
+    internal static unsafe AFX_MSGMAP* CAirbagRestraintSystemDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aazx()
+    internal static unsafe AFX_MSGMAP* CAStiffDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* abas()
+    internal static unsafe AFX_MSGMAP* CBeltRestraintSystemDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* abbo()
+    internal static unsafe AFX_MSGMAP* CBrakePage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1901,7 +1901,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* abcm()
+    internal static unsafe AFX_MSGMAP* CBStiffDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -1953,92 +1953,92 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* acen()
+    internal static unsafe AFX_MSGMAP* CColPulseDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acfy()
+    internal static unsafe AFX_MSGMAP* CColPulseFactorsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acgo()
+    internal static unsafe AFX_MSGMAP* CColPulseOptions__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* achb()
+    internal static unsafe AFX_MSGMAP* CCombinedMaterialPropertiesDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acif()
+    internal static unsafe AFX_MSGMAP* CContactsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acjj()
+    internal static unsafe AFX_MSGMAP* CCopyEventDialog__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acjx()
+    internal static unsafe AFX_MSGMAP* CDriverControlsSheet__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ackl()
+    internal static unsafe AFX_MSGMAP* CDyMeshOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acky()
+    internal static unsafe AFX_MSGMAP* CEdGenDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aclk()
+    internal static unsafe AFX_MSGMAP* CEdHisDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acmc()
+    internal static unsafe AFX_MSGMAP* CEdSmacDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acmv()
+    internal static unsafe AFX_MSGMAP* CEdSmacFourDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acnq()
+    internal static unsafe AFX_MSGMAP* CEdVdsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acoa()
+    internal static unsafe AFX_MSGMAP* CEdvizCalcOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acom()
+    internal static unsafe AFX_MSGMAP* CEdVsmDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acoy()
+    internal static unsafe AFX_MSGMAP* CEventHumVehDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acps()
+    internal static unsafe AFX_MSGMAP* CEventInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acrd()
+    internal static unsafe AFX_MSGMAP* CEvtLightsPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2052,7 +2052,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* acsb()
+    internal static unsafe AFX_MSGMAP* CBlowoutPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2078,7 +2078,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* actn()
+    internal static unsafe AFX_MSGMAP* CBrakesPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2088,7 +2088,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* acuw()
+    internal static unsafe AFX_MSGMAP* CDisplacementPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2098,7 +2098,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* acwf()
+    internal static unsafe AFX_MSGMAP* CTireTerrainPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2107,12 +2107,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* acxy()
+    internal static unsafe AFX_MSGMAP* CGatbCalcOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* acyj()
+    internal static unsafe AFX_MSGMAP* CGBFCalcOptionsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2122,17 +2122,17 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* acyy()
+    internal static unsafe AFX_MSGMAP* CGearPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aczw()
+    internal static unsafe AFX_MSGMAP* CGetSurfaceInfoDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adam()
+    internal static unsafe AFX_MSGMAP* CKeyResultsDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2147,7 +2147,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* addi()
+    internal static unsafe AFX_MSGMAP* CPathFollowerDriverPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2157,7 +2157,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adeh()
+    internal static unsafe AFX_MSGMAP* CPathFollowerFilterPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2167,12 +2167,12 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adfd()
+    internal static unsafe AFX_MSGMAP* CPathFollowerMethodPage__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* adgd()
+    internal static unsafe AFX_MSGMAP* CPathTabCtrl__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }
@@ -2182,7 +2182,7 @@ internal partial class Module1
         return p0;
     }
 
-    internal static unsafe AFX_MSGMAP* adgq()
+    internal static unsafe AFX_MSGMAP* CPathFollowerNewDlg__GetBaseMessageMap()
     {
         return NativeMessageMap();
     }

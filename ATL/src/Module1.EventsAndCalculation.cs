@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static unsafe AFX_MSGMAP* aavk(CVeStrokeFactorDlg* self)
+	internal static unsafe AFX_MSGMAP* CVeStrokeFactorDlg__GetThisMessageMap(CVeStrokeFactorDlg* self)
 	{
-		return aavl();
+		return CVeStrokeFactorDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aavq(CVeStrokeFactorDlg* self)
@@ -13,9 +13,9 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* aavz(CWheelDlg* self)
+	internal static unsafe AFX_MSGMAP* CWheelDlg__GetThisMessageMap(CWheelDlg* self)
 	{
-		return aawa();
+		return CWheelDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aawc(CWheelDlg* self)
@@ -58,14 +58,14 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* aawx(CWheelLocationDlg* self)
+	internal static unsafe AFX_MSGMAP* CWheelLocationDlg__GetThisMessageMap(CWheelLocationDlg* self)
 	{
-		return aawy();
+		return CWheelLocationDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* aaxh(CAccelerometersDlg* self)
+	internal static unsafe AFX_MSGMAP* CAccelerometersDlg__GetThisMessageMap(CAccelerometersDlg* self)
 	{
-		return aaxi();
+		return CAccelerometersDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aaxk(CAccelerometersDlg* self)
@@ -92,28 +92,28 @@ internal partial class Module1
 		aayr((CAdvancedMeshOptionsDlg*)userData, rad);
 	}
 
-	internal static unsafe AFX_MSGMAP* aayb(CAdvancedMeshOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CAdvancedMeshOptionsDlg__GetThisMessageMap(CAdvancedMeshOptionsDlg* self)
 	{
-		return aayc();
+		return CAdvancedMeshOptionsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* aayy(CAirbagRestraintSystemDlg* self)
+	internal static unsafe AFX_MSGMAP* CAirbagRestraintSystemDlg__GetThisMessageMap(CAirbagRestraintSystemDlg* self)
 	{
-		return aayz();
+		return CAirbagRestraintSystemDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aazq(PathList* self)
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* aazw(CAStiffDlg* self)
+	internal static unsafe AFX_MSGMAP* CAStiffDlg__GetThisMessageMap(CAStiffDlg* self)
 	{
-		return aazx();
+		return CAStiffDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* abar(CBeltRestraintSystemDlg* self)
+	internal static unsafe AFX_MSGMAP* CBeltRestraintSystemDlg__GetThisMessageMap(CBeltRestraintSystemDlg* self)
 	{
-		return abas();
+		return CBeltRestraintSystemDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe CRuntimeClass* abbh()
@@ -121,9 +121,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* abbn(CBrakePage* self)
+	internal static unsafe AFX_MSGMAP* CBrakePage__GetThisMessageMap(CBrakePage* self)
 	{
-		return abbo();
+		return CBrakePage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void abbx(CBrakePage* self)
@@ -139,9 +139,9 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe AFX_MSGMAP* abcl(CBStiffDlg* self)
+	internal static unsafe AFX_MSGMAP* CBStiffDlg__GetThisMessageMap(CBStiffDlg* self)
 	{
-		return abcm();
+		return CBStiffDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void abdb(AFX_EXCEPTION_LINK* self)
@@ -568,29 +568,29 @@ internal partial class Module1
 		CWnd__Default(self);
 	}
 
-	internal static unsafe AFX_MSGMAP* acem(CColPulseDlg* self)
+	internal static unsafe AFX_MSGMAP* CColPulseDlg__GetThisMessageMap(CColPulseDlg* self)
 	{
-		return acen();
+		return CColPulseDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acfx(CColPulseFactorsDlg* self)
+	internal static unsafe AFX_MSGMAP* CColPulseFactorsDlg__GetThisMessageMap(CColPulseFactorsDlg* self)
 	{
-		return acfy();
+		return CColPulseFactorsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acgn(CColPulseOptions* self)
+	internal static unsafe AFX_MSGMAP* CColPulseOptions__GetThisMessageMap(CColPulseOptions* self)
 	{
-		return acgo();
+		return CColPulseOptions__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acha(CCombinedMaterialPropertiesDlg* self)
+	internal static unsafe AFX_MSGMAP* CCombinedMaterialPropertiesDlg__GetThisMessageMap(CCombinedMaterialPropertiesDlg* self)
 	{
-		return achb();
+		return CCombinedMaterialPropertiesDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acie(CContactsDlg* self)
+	internal static unsafe AFX_MSGMAP* CContactsDlg__GetThisMessageMap(CContactsDlg* self)
 	{
-		return acif();
+		return CContactsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acih(CContactsDlg* self)
@@ -605,9 +605,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* acji(CCopyEventDialog* self)
+	internal static unsafe AFX_MSGMAP* CCopyEventDialog__GetThisMessageMap(CCopyEventDialog* self)
 	{
-		return acjj();
+		return CCopyEventDialog__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -771,9 +771,9 @@ internal partial class Module1
 		return ajba();
 	}
 
-	internal static unsafe AFX_MSGMAP* acjw(CDriverControlsSheet* self)
+	internal static unsafe AFX_MSGMAP* CDriverControlsSheet__GetThisMessageMap(CDriverControlsSheet* self)
 	{
-		return acjx();
+		return CDriverControlsSheet__GetBaseMessageMap();
 	}
 
 	internal static unsafe int acjz(CDriverControlsSheet* self, tagCREATESTRUCTA* lpCreateStruct)
@@ -799,9 +799,9 @@ internal partial class Module1
 		CWnd__Default((CWnd*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* ackk(CDyMeshOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CDyMeshOptionsDlg__GetThisMessageMap(CDyMeshOptionsDlg* self)
 	{
-		return ackl();
+		return CDyMeshOptionsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void ackv(CEdGenDlg* self)
@@ -813,24 +813,24 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* ackx(CEdGenDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdGenDlg__GetThisMessageMap(CEdGenDlg* self)
 	{
-		return acky();
+		return CEdGenDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* aclj(CEdHisDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdHisDlg__GetThisMessageMap(CEdHisDlg* self)
 	{
-		return aclk();
+		return CEdHisDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acmb(CEdSmacDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdSmacDlg__GetThisMessageMap(CEdSmacDlg* self)
 	{
-		return acmc();
+		return CEdSmacDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acmu(CEdSmacFourDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdSmacFourDlg__GetThisMessageMap(CEdSmacFourDlg* self)
 	{
-		return acmv();
+		return CEdSmacFourDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acnn(CEdVdsDlg* self)
@@ -842,14 +842,14 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* acnp(CEdVdsDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdVdsDlg__GetThisMessageMap(CEdVdsDlg* self)
 	{
-		return acnq();
+		return CEdVdsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acnz(CEdvizCalcOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdvizCalcOptionsDlg__GetThisMessageMap(CEdvizCalcOptionsDlg* self)
 	{
-		return acoa();
+		return CEdvizCalcOptionsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acoj(CEdVsmDlg* self)
@@ -861,14 +861,14 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* acol(CEdVsmDlg* self)
+	internal static unsafe AFX_MSGMAP* CEdVsmDlg__GetThisMessageMap(CEdVsmDlg* self)
 	{
-		return acom();
+		return CEdVsmDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* acox(CEventHumVehDlg* self)
+	internal static unsafe AFX_MSGMAP* CEventHumVehDlg__GetThisMessageMap(CEventHumVehDlg* self)
 	{
-		return acoy();
+		return CEventHumVehDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acpc(CEventHumVehDlg* self)
@@ -880,9 +880,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* acpr(CEventInfoDlg* self)
+	internal static unsafe AFX_MSGMAP* CEventInfoDlg__GetThisMessageMap(CEventInfoDlg* self)
 	{
-		return acps();
+		return CEventInfoDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acqd(CEventInfoDlg* self)
@@ -895,9 +895,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* acrc(CEvtLightsPage* self)
+	internal static unsafe AFX_MSGMAP* CEvtLightsPage__GetThisMessageMap(CEvtLightsPage* self)
 	{
-		return acrd();
+		return CEvtLightsPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acri(CEvtLightsPage* self)
@@ -944,9 +944,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* acsa(CBlowoutPage* self)
+	internal static unsafe AFX_MSGMAP* CBlowoutPage__GetThisMessageMap(CBlowoutPage* self)
 	{
-		return acsb();
+		return CBlowoutPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acsj(CBlowoutPage* self)
@@ -1013,9 +1013,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* actm(CBrakesPage* self)
+	internal static unsafe AFX_MSGMAP* CBrakesPage__GetThisMessageMap(CBrakesPage* self)
 	{
-		return actn();
+		return CBrakesPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe CObject* acuo()
@@ -1052,9 +1052,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* acuv(CDisplacementPage* self)
+	internal static unsafe AFX_MSGMAP* CDisplacementPage__GetThisMessageMap(CDisplacementPage* self)
 	{
-		return acuw();
+		return CDisplacementPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe CObject* acvx()
@@ -1091,9 +1091,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* acwe(CTireTerrainPage* self)
+	internal static unsafe AFX_MSGMAP* CTireTerrainPage__GetThisMessageMap(CTireTerrainPage* self)
 	{
-		return acwf();
+		return CTireTerrainPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acwx(CTireTerrainPage* self)
@@ -1116,9 +1116,9 @@ internal partial class Module1
 		acxm(self);
 	}
 
-	internal static unsafe AFX_MSGMAP* acxx(CGatbCalcOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CGatbCalcOptionsDlg__GetThisMessageMap(CGatbCalcOptionsDlg* self)
 	{
-		return acxy();
+		return CGatbCalcOptionsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acya(CGatbCalcOptionsDlg* self)
@@ -1126,9 +1126,9 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* acyi(CGBFCalcOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CGBFCalcOptionsDlg__GetThisMessageMap(CGBFCalcOptionsDlg* self)
 	{
-		return acyj();
+		return CGBFCalcOptionsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void acyl(CGBFCalcOptionsDlg* self)
@@ -1180,19 +1180,19 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* acyx(CGearPage* self)
+	internal static unsafe AFX_MSGMAP* CGearPage__GetThisMessageMap(CGearPage* self)
 	{
-		return acyy();
+		return CGearPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* aczv(CGetSurfaceInfoDlg* self)
+	internal static unsafe AFX_MSGMAP* CGetSurfaceInfoDlg__GetThisMessageMap(CGetSurfaceInfoDlg* self)
 	{
-		return aczw();
+		return CGetSurfaceInfoDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* adal(CKeyResultsDlg* self)
+	internal static unsafe AFX_MSGMAP* CKeyResultsDlg__GetThisMessageMap(CKeyResultsDlg* self)
 	{
-		return adam();
+		return CKeyResultsDlg__GetBaseMessageMap();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1328,9 +1328,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* addh(CPathFollowerDriverPage* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerDriverPage__GetThisMessageMap(CPathFollowerDriverPage* self)
 	{
-		return addi();
+		return CPathFollowerDriverPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int addw(CPathFollowerDriverPage* self)
@@ -1422,9 +1422,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adeg(CPathFollowerFilterPage* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerFilterPage__GetThisMessageMap(CPathFollowerFilterPage* self)
 	{
-		return adeh();
+		return CPathFollowerFilterPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int ades(CPathFollowerFilterPage* self)
@@ -1466,9 +1466,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adfc(CPathFollowerMethodPage* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerMethodPage__GetThisMessageMap(CPathFollowerMethodPage* self)
 	{
-		return adfd();
+		return CPathFollowerMethodPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int adfu(CPathFollowerMethodPage* self)
@@ -1476,9 +1476,9 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* adgc(CPathTabCtrl* self)
+	internal static unsafe AFX_MSGMAP* CPathTabCtrl__GetThisMessageMap(CPathTabCtrl* self)
 	{
-		return adgd();
+		return CPathTabCtrl__GetBaseMessageMap();
 	}
 
 	internal static unsafe CObject* adgi()
@@ -1515,8 +1515,8 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adgp(CPathFollowerNewDlg* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerNewDlg__GetThisMessageMap(CPathFollowerNewDlg* self)
 	{
-		return adgq();
+		return CPathFollowerNewDlg__GetBaseMessageMap();
 	}
 }

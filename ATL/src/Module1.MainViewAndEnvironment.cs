@@ -40,9 +40,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* adhe(CPathFollowerPathPage* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerPathPage__GetThisMessageMap(CPathFollowerPathPage* self)
 	{
-		return adhf();
+		return CPathFollowerPathPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int adhj(CPathFollowerPathPage* self)
@@ -85,9 +85,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adhu(CPathFollowerSpeedPage* self)
+	internal static unsafe AFX_MSGMAP* CPathFollowerSpeedPage__GetThisMessageMap(CPathFollowerSpeedPage* self)
 	{
-		return adhv();
+		return CPathFollowerSpeedPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int adim(CPathFollowerSpeedPage* self)
@@ -95,9 +95,9 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* adit(CPayloadDlg* self)
+	internal static unsafe AFX_MSGMAP* CPayloadDlg__GetThisMessageMap(CPayloadDlg* self)
 	{
-		return adiu();
+		return CPayloadDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void adiw(CPayloadDlg* self)
@@ -127,9 +127,9 @@ internal partial class Module1
 		return abmt(calcNode, ID, type);
 	}
 
-	internal static unsafe AFX_MSGMAP* adls(CPositionVelocityDlg* self)
+	internal static unsafe AFX_MSGMAP* CPositionVelocityDlg__GetThisMessageMap(CPositionVelocityDlg* self)
 	{
-		return adlt();
+		return CPositionVelocityDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void adly(CPositionVelocityDlg* self)
@@ -232,18 +232,18 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* adnp(CRenderDlg* self)
+	internal static unsafe AFX_MSGMAP* CRenderDlg__GetThisMessageMap(CRenderDlg* self)
 	{
-		return adnq();
+		return CRenderDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void adnx(CRenderDlg* self)
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* adod(CSelectObjectDlg* self)
+	internal static unsafe AFX_MSGMAP* CSelectObjectDlg__GetThisMessageMap(CSelectObjectDlg* self)
 	{
-		return adoe();
+		return CSelectObjectDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe int adof(CSelectObjectDlg* self)
@@ -252,9 +252,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe AFX_MSGMAP* adon(CSimonCalcOptionsDlg* self)
+	internal static unsafe AFX_MSGMAP* CSimonCalcOptionsDlg__GetThisMessageMap(CSimonCalcOptionsDlg* self)
 	{
-		return adoo();
+		return CSimonCalcOptionsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void adoq(CSimonCalcOptionsDlg* self)
@@ -262,9 +262,9 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* adoy(CSimulationControlsDlg* self)
+	internal static unsafe AFX_MSGMAP* CSimulationControlsDlg__GetThisMessageMap(CSimulationControlsDlg* self)
 	{
-		return adoz();
+		return CSimulationControlsDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe CRuntimeClass* adpu()
@@ -272,9 +272,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adqa(CSteerPage* self)
+	internal static unsafe AFX_MSGMAP* CSteerPage__GetThisMessageMap(CSteerPage* self)
 	{
-		return adqb();
+		return CSteerPage__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -306,9 +306,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adrk(CThrottlePage* self)
+	internal static unsafe AFX_MSGMAP* CThrottlePage__GetThisMessageMap(CThrottlePage* self)
 	{
-		return adrl();
+		return CThrottlePage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void ThrottleGainFocusCallback(void* data)
@@ -319,9 +319,9 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe AFX_MSGMAP* adsk(CVehicleMeshDlg* self)
+	internal static unsafe AFX_MSGMAP* CVehicleMeshDlg__GetThisMessageMap(CVehicleMeshDlg* self)
 	{
-		return adsl();
+		return CVehicleMeshDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe CObject* adsz()
@@ -353,9 +353,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* adtg(CWheelDataPage* self)
+	internal static unsafe AFX_MSGMAP* CWheelDataPage__GetThisMessageMap(CWheelDataPage* self)
 	{
-		return adth();
+		return CWheelDataPage__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -453,9 +453,9 @@ internal partial class Module1
 		return ajba();
 	}
 
-	internal static unsafe AFX_MSGMAP* adul(CWheelsSheet* self)
+	internal static unsafe AFX_MSGMAP* CWheelsSheet__GetThisMessageMap(CWheelsSheet* self)
 	{
-		return adum();
+		return CWheelsSheet__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -495,9 +495,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe AFX_MSGMAP* advi(CameraNameDlg* self)
+	internal static unsafe AFX_MSGMAP* CameraNameDlg__GetThisMessageMap(CameraNameDlg* self)
 	{
-		return advj();
+		return CameraNameDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void advo(CException* self)
@@ -579,14 +579,14 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* adya(ConfirmDlg* self)
+	internal static unsafe AFX_MSGMAP* ConfirmDlg__GetThisMessageMap(ConfirmDlg* self)
 	{
-		return adyb();
+		return ConfirmDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* adyj(CDistanceToolDlg* self)
+	internal static unsafe AFX_MSGMAP* CDistanceToolDlg__GetThisMessageMap(CDistanceToolDlg* self)
 	{
-		return adyk();
+		return CDistanceToolDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe int adyl(CDistanceToolDlg* self)
@@ -612,14 +612,14 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe AFX_MSGMAP* adzf(CEnvTabCtrl* self)
+	internal static unsafe AFX_MSGMAP* CEnvTabCtrl__GetThisMessageMap(CEnvTabCtrl* self)
 	{
-		return adzg();
+		return CEnvTabCtrl__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* adzp(CEnvInfoDlg* self)
+	internal static unsafe AFX_MSGMAP* CEnvInfoDlg__GetThisMessageMap(CEnvInfoDlg* self)
 	{
-		return adzq();
+		return CEnvInfoDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe CObject* adzw()
@@ -651,9 +651,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* aead(CEnvInfoLocationPage* self)
+	internal static unsafe AFX_MSGMAP* CEnvInfoLocationPage__GetThisMessageMap(CEnvInfoLocationPage* self)
 	{
-		return aeae();
+		return CEnvInfoLocationPage__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -703,9 +703,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* aeav(CEnvInfoPhysicalPage* self)
+	internal static unsafe AFX_MSGMAP* CEnvInfoPhysicalPage__GetThisMessageMap(CEnvInfoPhysicalPage* self)
 	{
-		return aeaw();
+		return CEnvInfoPhysicalPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe int aeay(CEnvInfoPhysicalPage* self)
@@ -754,9 +754,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* aebl(CEnvInfoSkyPage* self)
+	internal static unsafe AFX_MSGMAP* CEnvInfoSkyPage__GetThisMessageMap(CEnvInfoSkyPage* self)
 	{
-		return aebm();
+		return CEnvInfoSkyPage__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aebv(CEnvInfoSkyPage* self)
@@ -803,9 +803,9 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe AFX_MSGMAP* aecq(CEnvInfoTerrainPage* self)
+	internal static unsafe AFX_MSGMAP* CEnvInfoTerrainPage__GetThisMessageMap(CEnvInfoTerrainPage* self)
 	{
-		return aecr();
+		return CEnvInfoTerrainPage__GetBaseMessageMap();
 	}
 
 	/// <summary>
@@ -850,9 +850,9 @@ internal partial class Module1
 		aedc(self, 1);
 	}
 
-	internal static unsafe AFX_MSGMAP* aeec(CGridDlg* self)
+	internal static unsafe AFX_MSGMAP* CGridDlg__GetThisMessageMap(CGridDlg* self)
 	{
-		return aeed();
+		return CGridDlg__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aeef(CGridDlg* self)
@@ -877,9 +877,9 @@ internal partial class Module1
 		return 5000u;
 	}
 
-	internal static unsafe AFX_MSGMAP* aege(CHVERSNTApp* self)
+	internal static unsafe AFX_MSGMAP* CHVERSNTApp__GetThisMessageMap(CHVERSNTApp* self)
 	{
-		return aegf();
+		return CHVERSNTApp__GetBaseMessageMap();
 	}
 
 	internal static unsafe CRuntimeClass* aegp()
@@ -887,9 +887,9 @@ internal partial class Module1
 		return ajdi();
 	}
 
-	internal static unsafe AFX_MSGMAP* aegu(CFileOpen* self)
+	internal static unsafe AFX_MSGMAP* CFileOpen__GetThisMessageMap(CFileOpen* self)
 	{
-		return aegv();
+		return CFileOpen__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aegy(CFileOpen* self)
@@ -924,9 +924,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* aehs(CHversNtAbout* self)
+	internal static unsafe AFX_MSGMAP* CHversNtAbout__GetThisMessageMap(CHversNtAbout* self)
 	{
-		return aeht();
+		return CHversNtAbout__GetBaseMessageMap();
 	}
 
 	internal static unsafe uint FormatMessage(uint dwFlags, void* lpSource, uint dwMessageId, uint dwLanguageId, sbyte* lpBuffer, uint nSize, sbyte** Arguments)
@@ -995,9 +995,9 @@ internal partial class Module1
 		return ajhx();
 	}
 
-	internal static unsafe AFX_MSGMAP* aeiz(CHVERSNTDoc* self)
+	internal static unsafe AFX_MSGMAP* CHVERSNTDoc__GetThisMessageMap(CHVERSNTDoc* self)
 	{
-		return aeja();
+		return CHVERSNTDoc__GetBaseMessageMap();
 	}
 
 	internal static unsafe void aejf(CHVERSNTDoc* self, CArchive* ar)
@@ -1048,9 +1048,9 @@ internal partial class Module1
 		return ajjz();
 	}
 
-	internal static unsafe AFX_MSGMAP* aelo(CHVERSNTView* self)
+	internal static unsafe AFX_MSGMAP* CHVERSNTView__GetThisMessageMap(CHVERSNTView* self)
 	{
-		return aelp();
+		return CHVERSNTView__GetBaseMessageMap();
 	}
 
 	internal static unsafe SoSeparator* aelw(CHVERSNTView* self, SoSeparator* rawScene)
@@ -1229,9 +1229,9 @@ internal partial class Module1
 		aeqv(self);
 	}
 
-	internal static unsafe AFX_MSGMAP* afcy(CHveSlider* self)
+	internal static unsafe AFX_MSGMAP* CHveSlider__GetThisMessageMap(CHveSlider* self)
 	{
-		return afcz();
+		return CHveSlider__GetBaseMessageMap();
 	}
 
 	internal static unsafe int afdf(IntegerIntervalEngine* self)
@@ -1306,14 +1306,14 @@ internal partial class Module1
 		return ajmw();
 	}
 
-	internal static unsafe AFX_MSGMAP* afdx(CMainFrame* self)
+	internal static unsafe AFX_MSGMAP* CMainFrame__GetThisMessageMap(CMainFrame* self)
 	{
-		return afdy();
+		return CMainFrame__GetBaseMessageMap();
 	}
 
-	internal static unsafe AFX_MSGMAP* afdz(CMainToolBar* self)
+	internal static unsafe AFX_MSGMAP* CMainToolBar__GetThisMessageMap(CMainToolBar* self)
 	{
-		return afea();
+		return CMainToolBar__GetBaseMessageMap();
 	}
 
 	internal static unsafe void afef(CReBar* self)
@@ -1334,9 +1334,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe AFX_MSGMAP* afgo(ProgressWnd* self)
+	internal static unsafe AFX_MSGMAP* ProgressWnd__GetThisMessageMap(ProgressWnd* self)
 	{
-		return afgp();
+		return ProgressWnd__GetBaseMessageMap();
 	}
 
 	internal static unsafe CRuntimeClass* afia()
@@ -1344,9 +1344,9 @@ internal partial class Module1
 		return ajdi();
 	}
 
-	internal static unsafe AFX_MSGMAP* afie(CFileSaveAs* self)
+	internal static unsafe AFX_MSGMAP* CFileSaveAs__GetThisMessageMap(CFileSaveAs* self)
 	{
-		return afif();
+		return CFileSaveAs__GetBaseMessageMap();
 	}
 
 	internal static unsafe void afih(CFileSaveAs* self)
@@ -1366,9 +1366,9 @@ internal partial class Module1
 		aimu((*(long*)self));
 	}
 
-	internal static unsafe AFX_MSGMAP* afjx(CTechSupport* self)
+	internal static unsafe AFX_MSGMAP* CTechSupport__GetThisMessageMap(CTechSupport* self)
 	{
-		return afjy();
+		return CTechSupport__GetBaseMessageMap();
 	}
 
 	internal static unsafe void afke(CTechSupport* self, CDC* pDC, CPrintInfo* pInfo)

@@ -59,9 +59,9 @@ internal partial class Module1
         return xbt(self, (ulong)(ushort)nIDTemplate, pParentWnd);
     }
 
-    internal static unsafe AFX_MSGMAP* xco(CBrakeDesignAirDiscBrake* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignAirDiscBrake__GetThisMessageMap(CBrakeDesignAirDiscBrake* self)
     {
-        return xcp();
+        return CBrakeDesignAirDiscBrake__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -72,9 +72,9 @@ internal partial class Module1
         xdj(self, true, 0ul);
     }
 
-    internal static unsafe AFX_MSGMAP* xea(CCheckBox* self)
+    internal static unsafe AFX_MSGMAP* CCheckBox__GetThisMessageMap(CCheckBox* self)
     {
-        return xeb();
+        return CCheckBox__GetBaseMessageMap();
     }
 
     internal static unsafe void xee(CCheckBox* self, uint nChar, uint nRepCnt, uint nFlags)
@@ -87,9 +87,9 @@ internal partial class Module1
         CWnd__Default((CWnd*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* xeo(CCopyObjectDlg* self)
+    internal static unsafe AFX_MSGMAP* CCopyObjectDlg__GetThisMessageMap(CCopyObjectDlg* self)
     {
-        return xep();
+        return CCopyObjectDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -113,14 +113,14 @@ internal partial class Module1
         CWnd__Default(self);
     }
 
-    internal static unsafe AFX_MSGMAP* xfh(CCurrentTimeDlg* self)
+    internal static unsafe AFX_MSGMAP* CCurrentTimeDlg__GetThisMessageMap(CCurrentTimeDlg* self)
     {
-        return xfi();
+        return CCurrentTimeDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xfx(DecimateTessellateDlg* self)
+    internal static unsafe AFX_MSGMAP* DecimateTessellateDlg__GetThisMessageMap(DecimateTessellateDlg* self)
     {
-        return xfy();
+        return DecimateTessellateDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -139,9 +139,9 @@ internal partial class Module1
         adkb(self, 10, 5, PlVariableList.PlVarListType.pl_double_type);
     }
 
-    internal static unsafe AFX_MSGMAP* xgt(CExportVariablesDlg* self)
+    internal static unsafe AFX_MSGMAP* CExportVariablesDlg__GetThisMessageMap(CExportVariablesDlg* self)
     {
-        return xgu();
+        return CExportVariablesDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -208,14 +208,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe AFX_MSGMAP* xhy(CImageToolTabCtrl* self)
+    internal static unsafe AFX_MSGMAP* CImageToolTabCtrl__GetThisMessageMap(CImageToolTabCtrl* self)
     {
-        return xhz();
+        return CImageToolTabCtrl__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xir(CImageToolDlg* self)
+    internal static unsafe AFX_MSGMAP* CImageToolDlg__GetThisMessageMap(CImageToolDlg* self)
     {
-        return xis();
+        return CImageToolDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -251,9 +251,9 @@ internal partial class Module1
         return CPropertyPage__GetRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* xjk(COriginPage* self)
+    internal static unsafe AFX_MSGMAP* COriginPage__GetThisMessageMap(COriginPage* self)
     {
-        return xjl();
+        return COriginPage__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -285,9 +285,9 @@ internal partial class Module1
         xlr((jp*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* xkw(CPreviewWindowDialogMulti* self)
+    internal static unsafe AFX_MSGMAP* CPreviewWindowDialogMulti__GetThisMessageMap(CPreviewWindowDialogMulti* self)
     {
-        return xkx();
+        return CPreviewWindowDialogMulti__GetBaseMessageMap();
     }
 
     internal static unsafe CRuntimeClass* xmm()
@@ -295,9 +295,9 @@ internal partial class Module1
         return CPropertyPage__GetRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* xms(CRotatePage* self)
+    internal static unsafe AFX_MSGMAP* CRotatePage__GetThisMessageMap(CRotatePage* self)
     {
-        return xmt();
+        return CRotatePage__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -324,9 +324,9 @@ internal partial class Module1
         return CPropertyPage__GetRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* xnl(CScalePage* self)
+    internal static unsafe AFX_MSGMAP* CScalePage__GetThisMessageMap(CScalePage* self)
     {
-        return xnm();
+        return CScalePage__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -348,9 +348,9 @@ internal partial class Module1
         CWnd__Default((CWnd*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* xob(CShowPathDlg* self)
+    internal static unsafe AFX_MSGMAP* CShowPathDlg__GetThisMessageMap(CShowPathDlg* self)
     {
-        return xoc();
+        return CShowPathDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void xof(CShowPathDlg* self)
@@ -363,9 +363,9 @@ internal partial class Module1
         CWnd__Default(self);
     }
 
-    internal static unsafe AFX_MSGMAP* xor(CSignalLightPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* CSignalLightPropertiesDlg__GetThisMessageMap(CSignalLightPropertiesDlg* self)
     {
-        return xos();
+        return CSignalLightPropertiesDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void xpe(CSignalLightPropertiesDlg* self)
@@ -383,9 +383,9 @@ internal partial class Module1
         return CPropertyPage__GetRuntimeClass();
     }
 
-    internal static unsafe AFX_MSGMAP* xqd(CSpeedPage* self)
+    internal static unsafe AFX_MSGMAP* CSpeedPage__GetThisMessageMap(CSpeedPage* self)
     {
-        return xqe();
+        return CSpeedPage__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -427,9 +427,9 @@ internal partial class Module1
         ailw((ATL.RefHandle*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* xrp(CTrafficSignalEditorDlg* self)
+    internal static unsafe AFX_MSGMAP* CTrafficSignalEditorDlg__GetThisMessageMap(CTrafficSignalEditorDlg* self)
     {
-        return xrq();
+        return CTrafficSignalEditorDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -538,9 +538,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe AFX_MSGMAP* xuc(CTransformVehGeometryDlg* self)
+    internal static unsafe AFX_MSGMAP* CTransformVehGeometryDlg__GetThisMessageMap(CTransformVehGeometryDlg* self)
     {
-        return xud();
+        return CTransformVehGeometryDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void xug(CTransformVehGeometryDlg* self)
@@ -548,9 +548,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* xuv(HuContactEllipsoidsDlg* self)
+    internal static unsafe AFX_MSGMAP* HuContactEllipsoidsDlg__GetThisMessageMap(HuContactEllipsoidsDlg* self)
     {
-        return xuw();
+        return HuContactEllipsoidsDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -561,9 +561,9 @@ internal partial class Module1
         elpchange = 1;
     }
 
-    internal static unsafe AFX_MSGMAP* xvn(CHuEllipNameDlg* self)
+    internal static unsafe AFX_MSGMAP* CHuEllipNameDlg__GetThisMessageMap(CHuEllipNameDlg* self)
     {
-        return xvo();
+        return CHuEllipNameDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -631,9 +631,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe AFX_MSGMAP* xwx(HuGebodDlg* self)
+    internal static unsafe AFX_MSGMAP* HuGebodDlg__GetThisMessageMap(HuGebodDlg* self)
     {
-        return xwy();
+        return HuGebodDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void xxb(HuGebodDlg* self)
@@ -656,43 +656,43 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* xxx(HuInertiaDlg* self)
+    internal static unsafe AFX_MSGMAP* HuInertiaDlg__GetThisMessageMap(HuInertiaDlg* self)
     {
-        return xxy();
+        return HuInertiaDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xyi(CHuInfoDlg* self)
+    internal static unsafe AFX_MSGMAP* CHuInfoDlg__GetThisMessageMap(CHuInfoDlg* self)
     {
-        return xyj();
+        return CHuInfoDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xyy(CHuInjuryToleranceDlg* self)
+    internal static unsafe AFX_MSGMAP* CHuInjuryToleranceDlg__GetThisMessageMap(CHuInjuryToleranceDlg* self)
     {
-        return xza();
+        return CHuInjuryToleranceDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xzj(HuJointDataDlg* self)
+    internal static unsafe AFX_MSGMAP* HuJointDataDlg__GetThisMessageMap(HuJointDataDlg* self)
     {
-        return xzk();
+        return HuJointDataDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* xzw(HuJointPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* HuJointPropertiesDlg__GetThisMessageMap(HuJointPropertiesDlg* self)
     {
-        return xzx();
+        return HuJointPropertiesDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ybv(HuMaterialPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* HuMaterialPropertiesDlg__GetThisMessageMap(HuMaterialPropertiesDlg* self)
     {
-        return ybw();
+        return HuMaterialPropertiesDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ycy(CHumCGDlg* self, CDataExchange* pDX)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ycz(CHumCGDlg* self)
+    internal static unsafe AFX_MSGMAP* CHumCGDlg__GetThisMessageMap(CHumCGDlg* self)
     {
-        return yda();
+        return CHumCGDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ydb(CHumCGDlg* self)
@@ -705,9 +705,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* ydp(C2DBrakeAssemblyDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DBrakeAssemblyDlg__GetThisMessageMap(C2DBrakeAssemblyDlg* self)
     {
-        return ydq();
+        return C2DBrakeAssemblyDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ydw(C2DBrakeAssemblyDlg* self)
@@ -715,50 +715,50 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* yee(C2DBrakeDesigner* self)
+    internal static unsafe AFX_MSGMAP* C2DBrakeDesigner__GetThisMessageMap(C2DBrakeDesigner* self)
     {
-        return yef();
+        return C2DBrakeDesigner__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yeo(C2DCGToBackStiffnessDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DCGToBackStiffnessDlg__GetThisMessageMap(C2DCGToBackStiffnessDlg* self)
     {
-        return yep();
+        return C2DCGToBackStiffnessDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yeq(C2DCGToBackStiffnessDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yfj(C2DCGToFrontStiffnessDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DCGToFrontStiffnessDlg__GetThisMessageMap(C2DCGToFrontStiffnessDlg* self)
     {
-        return yfk();
+        return C2DCGToFrontStiffnessDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yfm(C2DCGToFrontStiffnessDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ygd(C2DCGToLeftStiffnessDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DCGToLeftStiffnessDlg__GetThisMessageMap(C2DCGToLeftStiffnessDlg* self)
     {
-        return yge();
+        return C2DCGToLeftStiffnessDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ygg(C2DCGToLeftStiffnessDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ygw(C2DCGToRightStiffnessDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DCGToRightStiffnessDlg__GetThisMessageMap(C2DCGToRightStiffnessDlg* self)
     {
-        return ygx();
+        return C2DCGToRightStiffnessDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ygz(C2DCGToRightStiffnessDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yhp(C2DSteeringSystemDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DSteeringSystemDlg__GetThisMessageMap(C2DSteeringSystemDlg* self)
     {
-        return yhq();
+        return C2DSteeringSystemDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yht(C2DSteeringSystemDlg* self)
@@ -766,9 +766,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* yid(C2DTireDataDlg* self)
+    internal static unsafe AFX_MSGMAP* C2DTireDataDlg__GetThisMessageMap(C2DTireDataDlg* self)
     {
-        return yie();
+        return C2DTireDataDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yii(C2DTireDataDlg* self)
@@ -785,42 +785,42 @@ internal partial class Module1
         aimt((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* yir(CABSDesignerDlg* self)
+    internal static unsafe AFX_MSGMAP* CABSDesignerDlg__GetThisMessageMap(CABSDesignerDlg* self)
     {
-        return yis();
+        return CABSDesignerDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yjo(CABSSystemDlg* self)
+    internal static unsafe AFX_MSGMAP* CABSSystemDlg__GetThisMessageMap(CABSSystemDlg* self)
     {
-        return yjp();
+        return CABSSystemDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ykk(CAddToComboBoxDlg* self)
+    internal static unsafe AFX_MSGMAP* CAddToComboBoxDlg__GetThisMessageMap(CAddToComboBoxDlg* self)
     {
-        return ykl();
+        return CAddToComboBoxDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ykv(CAeroDynamicDragDlg* self)
+    internal static unsafe AFX_MSGMAP* CAeroDynamicDragDlg__GetThisMessageMap(CAeroDynamicDragDlg* self)
     {
-        return ykw();
+        return CAeroDynamicDragDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yky(CAeroDynamicDragDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ylm(CAirBagDlg* self)
+    internal static unsafe AFX_MSGMAP* CAirBagDlg__GetThisMessageMap(CAirBagDlg* self)
     {
-        return yln();
+        return CAirBagDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ylp(CAirBagDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yma(CAntiPitchDlg* self)
+    internal static unsafe AFX_MSGMAP* CAntiPitchDlg__GetThisMessageMap(CAntiPitchDlg* self)
     {
-        return ymb();
+        return CAntiPitchDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ymg(CAntiPitchDlg* self)
@@ -831,23 +831,23 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ymv(CBeltRestraintsDlg* self)
+    internal static unsafe AFX_MSGMAP* CBeltRestraintsDlg__GetThisMessageMap(CBeltRestraintsDlg* self)
     {
-        return ymw();
+        return CBeltRestraintsDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ymy(CBeltRestraintsDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ynj(CBodyTorsionDlg* self)
+    internal static unsafe AFX_MSGMAP* CBodyTorsionDlg__GetThisMessageMap(CBodyTorsionDlg* self)
     {
-        return ynk();
+        return CBodyTorsionDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ynw(CBrakeAssemblyDlg* self)
+    internal static unsafe AFX_MSGMAP* CBrakeAssemblyDlg__GetThisMessageMap(CBrakeAssemblyDlg* self)
     {
-        return ynx();
+        return CBrakeAssemblyDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void you(CBrakeAssemblyDlg* self)
@@ -859,58 +859,58 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ypc(CBrakeDesignDiskBrake* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDiskBrake__GetThisMessageMap(CBrakeDesignDiskBrake* self)
     {
-        return ypd();
+        return CBrakeDesignDiskBrake__GetBaseMessageMap();
     }
 
     internal static unsafe void ypi(CBrakeDesignDiskBrake* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ypt(CBrakeDesignDualPiston* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDualPiston__GetThisMessageMap(CBrakeDesignDualPiston* self)
     {
-        return ypu();
+        return CBrakeDesignDualPiston__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yqj(CBrakeDesignDualWedge* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDualWedge__GetThisMessageMap(CBrakeDesignDualWedge* self)
     {
-        return yqk();
+        return CBrakeDesignDualWedge__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yra(CBrakeDesignDuoServoBrake* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDuoServoBrake__GetThisMessageMap(CBrakeDesignDuoServoBrake* self)
     {
-        return yrb();
+        return CBrakeDesignDuoServoBrake__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yrq(CBrakeDesignDuplexBrake* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignDuplexBrake__GetThisMessageMap(CBrakeDesignDuplexBrake* self)
     {
-        return yrr();
+        return CBrakeDesignDuplexBrake__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* ysg(CBrakeDesignMaterialProperties* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignMaterialProperties__GetThisMessageMap(CBrakeDesignMaterialProperties* self)
     {
-        return ysh();
+        return CBrakeDesignMaterialProperties__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yta(CBrakeDesignSCam* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSCam__GetThisMessageMap(CBrakeDesignSCam* self)
     {
-        return ytb();
+        return CBrakeDesignSCam__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yts(CBrakeDesignSinglePiston* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSinglePiston__GetThisMessageMap(CBrakeDesignSinglePiston* self)
     {
-        return ytt();
+        return CBrakeDesignSinglePiston__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yui(CBrakeDesignSingleWedge* self)
+    internal static unsafe AFX_MSGMAP* CBrakeDesignSingleWedge__GetThisMessageMap(CBrakeDesignSingleWedge* self)
     {
-        return yuj();
+        return CBrakeDesignSingleWedge__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* yuz(CBrakeSystemPreasureDlg* self)
+    internal static unsafe AFX_MSGMAP* CBrakeSystemPreasureDlg__GetThisMessageMap(CBrakeSystemPreasureDlg* self)
     {
-        return yva();
+        return CBrakeSystemPreasureDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yve(CBrakeSystemPreasureDlg* self)
@@ -921,82 +921,82 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yvt(CCamberDlg* self)
+    internal static unsafe AFX_MSGMAP* CCamberDlg__GetThisMessageMap(CCamberDlg* self)
     {
-        return yvu();
+        return CCamberDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yvz(CCamberDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ywm(CCGToBackDlg* self)
+    internal static unsafe AFX_MSGMAP* CCGToBackDlg__GetThisMessageMap(CCGToBackDlg* self)
     {
-        return ywn();
+        return CCGToBackDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void ywr(CCGToBackDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yxd(CCgToBottDlg* self)
+    internal static unsafe AFX_MSGMAP* CCgToBottDlg__GetThisMessageMap(CCgToBottDlg* self)
     {
-        return yxe();
+        return CCgToBottDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yxh(CCgToBottDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yxr(CCGToFrontDlg* self)
+    internal static unsafe AFX_MSGMAP* CCGToFrontDlg__GetThisMessageMap(CCGToFrontDlg* self)
     {
-        return yxs();
+        return CCGToFrontDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yxv(CCGToFrontDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yyg(CCgToLeftSideDlg* self)
+    internal static unsafe AFX_MSGMAP* CCgToLeftSideDlg__GetThisMessageMap(CCgToLeftSideDlg* self)
     {
-        return yyh();
+        return CCgToLeftSideDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yyk(CCgToLeftSideDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yyu(CCgToRightSideDlg* self)
+    internal static unsafe AFX_MSGMAP* CCgToRightSideDlg__GetThisMessageMap(CCgToRightSideDlg* self)
     {
-        return yyv();
+        return CCgToRightSideDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void yyy(CCgToRightSideDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yzi(CCgToTop* self)
+    internal static unsafe AFX_MSGMAP* CCgToTop__GetThisMessageMap(CCgToTop* self)
     {
-        return yzj();
+        return CCgToTop__GetBaseMessageMap();
     }
 
     internal static unsafe void yzm(CCgToTop* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* yzw(VehConnectionPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* VehConnectionPropertiesDlg__GetThisMessageMap(VehConnectionPropertiesDlg* self)
     {
-        return yzx();
+        return VehConnectionPropertiesDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zae(CSITireInfoDlg* self)
+    internal static unsafe AFX_MSGMAP* CSITireInfoDlg__GetThisMessageMap(CSITireInfoDlg* self)
     {
-        return zaf();
+        return CSITireInfoDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zan(CSIVehCGDlg* self)
+    internal static unsafe AFX_MSGMAP* CSIVehCGDlg__GetThisMessageMap(CSIVehCGDlg* self)
     {
-        return zao();
+        return CSIVehCGDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zap(CSIVehCGDlg* self)
@@ -1015,9 +1015,9 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* zbb(CSIVehicleEditorDlg* self)
+    internal static unsafe AFX_MSGMAP* CSIVehicleEditorDlg__GetThisMessageMap(CSIVehicleEditorDlg* self)
     {
-        return zbc();
+        return CSIVehicleEditorDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -1029,9 +1029,9 @@ internal partial class Module1
         zbt(self);
     }
 
-    internal static unsafe AFX_MSGMAP* zcb(CDeleteFromComboDlg* self)
+    internal static unsafe AFX_MSGMAP* CDeleteFromComboDlg__GetThisMessageMap(CDeleteFromComboDlg* self)
     {
-        return zcc();
+        return CDeleteFromComboDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zcf(CDeleteFromComboDlg* self)
@@ -1039,37 +1039,37 @@ internal partial class Module1
         CDialog__OnOK((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* zco(CDifferentialDataDlg* self)
+    internal static unsafe AFX_MSGMAP* CDifferentialDataDlg__GetThisMessageMap(CDifferentialDataDlg* self)
     {
-        return zcp();
+        return CDifferentialDataDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zcr(CDifferentialDataDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zdf(CDrivetrainDlg* self)
+    internal static unsafe AFX_MSGMAP* CDrivetrainDlg__GetThisMessageMap(CDrivetrainDlg* self)
     {
-        return zdg();
+        return CDrivetrainDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zds(CDrivetrainDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zej(CEditTheComboDlg* self)
+    internal static unsafe AFX_MSGMAP* CEditTheComboDlg__GetThisMessageMap(CEditTheComboDlg* self)
     {
-        return zek();
+        return CEditTheComboDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zeu(CESSDlg* self)
+    internal static unsafe AFX_MSGMAP* CESSDlg__GetThisMessageMap(CESSDlg* self)
     {
-        return zev();
+        return CESSDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zfr(CFyVsCamberAngleDlg* self)
+    internal static unsafe AFX_MSGMAP* CFyVsCamberAngleDlg__GetThisMessageMap(CFyVsCamberAngleDlg* self)
     {
-        return zfs();
+        return CFyVsCamberAngleDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zfz(CFyVsCamberAngleDlg* self)
@@ -1088,9 +1088,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe AFX_MSGMAP* zhc(CFyVsSlipAngleDlg* self)
+    internal static unsafe AFX_MSGMAP* CFyVsSlipAngleDlg__GetThisMessageMap(CFyVsSlipAngleDlg* self)
     {
-        return zhd();
+        return CFyVsSlipAngleDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zhj(CFyVsSlipAngleDlg* self)
@@ -1143,41 +1143,41 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe AFX_MSGMAP* zik(CInertiasDlg* self)
+    internal static unsafe AFX_MSGMAP* CInertiasDlg__GetThisMessageMap(CInertiasDlg* self)
     {
-        return zil();
+        return CInertiasDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zio(CInertiasDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* ziy(CInterVehicleConnectionDlg* self)
+    internal static unsafe AFX_MSGMAP* CInterVehicleConnectionDlg__GetThisMessageMap(CInterVehicleConnectionDlg* self)
     {
-        return ziz();
+        return CInterVehicleConnectionDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zjb(CInterVehicleConnectionDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zjl(CInterVehicleConnectionDlg3D* self)
+    internal static unsafe AFX_MSGMAP* CInterVehicleConnectionDlg3D__GetThisMessageMap(CInterVehicleConnectionDlg3D* self)
     {
-        return zjm();
+        return CInterVehicleConnectionDlg3D__GetBaseMessageMap();
     }
 
     internal static unsafe void zjo(CInterVehicleConnectionDlg3D* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zjy(CJounceReboundDlg* self)
+    internal static unsafe AFX_MSGMAP* CJounceReboundDlg__GetThisMessageMap(CJounceReboundDlg* self)
     {
-        return zjz();
+        return CJounceReboundDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zks(CLiningFrictionProperties* self)
+    internal static unsafe AFX_MSGMAP* CLiningFrictionProperties__GetThisMessageMap(CLiningFrictionProperties* self)
     {
-        return zkt();
+        return CLiningFrictionProperties__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -1192,73 +1192,73 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe AFX_MSGMAP* zli(CMoveCgDlg* self)
+    internal static unsafe AFX_MSGMAP* CMoveCgDlg__GetThisMessageMap(CMoveCgDlg* self)
     {
-        return zlj();
+        return CMoveCgDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zll(CMoveCgDlg* self)
     {
     }
 
-    internal static unsafe AFX_MSGMAP* zlv(CRollSteerDlg* self)
+    internal static unsafe AFX_MSGMAP* CRollSteerDlg__GetThisMessageMap(CRollSteerDlg* self)
     {
-        return zlw();
+        return CRollSteerDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zmo(CSlipVsRollOffDlg* self)
+    internal static unsafe AFX_MSGMAP* CSlipVsRollOffDlg__GetThisMessageMap(CSlipVsRollOffDlg* self)
     {
-        return zmp();
+        return CSlipVsRollOffDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* znu(CSmallCamberDlg* self)
+    internal static unsafe AFX_MSGMAP* CSmallCamberDlg__GetThisMessageMap(CSmallCamberDlg* self)
     {
-        return znv();
+        return CSmallCamberDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zog(CSmallRollSteerDlg* self)
+    internal static unsafe AFX_MSGMAP* CSmallRollSteerDlg__GetThisMessageMap(CSmallRollSteerDlg* self)
     {
-        return zoh();
+        return CSmallRollSteerDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zos(CSpindleAxisDlg* self)
+    internal static unsafe AFX_MSGMAP* CSpindleAxisDlg__GetThisMessageMap(CSpindleAxisDlg* self)
     {
-        return zot();
+        return CSpindleAxisDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zpr(CSpringsShocksDlg* self)
+    internal static unsafe AFX_MSGMAP* CSpringsShocksDlg__GetThisMessageMap(CSpringsShocksDlg* self)
     {
-        return zps();
+        return CSpringsShocksDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zqj(CSteeringSystemDlg* self)
+    internal static unsafe AFX_MSGMAP* CSteeringSystemDlg__GetThisMessageMap(CSteeringSystemDlg* self)
     {
-        return zqk();
+        return CSteeringSystemDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zre(CStiffnessCoefficientsDlg* self)
+    internal static unsafe AFX_MSGMAP* CStiffnessCoefficientsDlg__GetThisMessageMap(CStiffnessCoefficientsDlg* self)
     {
-        return zrf();
+        return CStiffnessCoefficientsDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zrs(CSuspensionPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* CSuspensionPropertiesDlg__GetThisMessageMap(CSuspensionPropertiesDlg* self)
     {
-        return zrt();
+        return CSuspensionPropertiesDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zsn(CTireFrictionDataDlg* self)
+    internal static unsafe AFX_MSGMAP* CTireFrictionDataDlg__GetThisMessageMap(CTireFrictionDataDlg* self)
     {
-        return zso();
+        return CTireFrictionDataDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zua(CTireInfoDlg* self)
+    internal static unsafe AFX_MSGMAP* CTireInfoDlg__GetThisMessageMap(CTireInfoDlg* self)
     {
-        return zub();
+        return CTireInfoDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zvj(CTireInfoSaveAs* self)
+    internal static unsafe AFX_MSGMAP* CTireInfoSaveAs__GetThisMessageMap(CTireInfoSaveAs* self)
     {
-        return zvk();
+        return CTireInfoSaveAs__GetBaseMessageMap();
     }
 
     internal static unsafe int zvm(CTireInfoSaveAs* self)
@@ -1267,19 +1267,19 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe AFX_MSGMAP* zvr(CTirePhysicalDataDlg* self)
+    internal static unsafe AFX_MSGMAP* CTirePhysicalDataDlg__GetThisMessageMap(CTirePhysicalDataDlg* self)
     {
-        return zvs();
+        return CTirePhysicalDataDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zwt(CTransmissionDlg* self)
+    internal static unsafe AFX_MSGMAP* CTransmissionDlg__GetThisMessageMap(CTransmissionDlg* self)
     {
-        return zwu();
+        return CTransmissionDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* zxo(CVe3DStiffnessDlg* self)
+    internal static unsafe AFX_MSGMAP* CVe3DStiffnessDlg__GetThisMessageMap(CVe3DStiffnessDlg* self)
     {
-        return zxp();
+        return CVe3DStiffnessDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zxv(CVe3DStiffnessDlg* self)
@@ -1287,9 +1287,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* zys(CVeContactSurfaceDlg* self)
+    internal static unsafe AFX_MSGMAP* CVeContactSurfaceDlg__GetThisMessageMap(CVeContactSurfaceDlg* self)
     {
-        return zyt();
+        return CVeContactSurfaceDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void zyz(CVeContactSurfaceDlg* self)
@@ -1306,9 +1306,9 @@ internal partial class Module1
         return aitx(self, LoadMenuW(AfxFindResourceHandle(resourceId, 4L), resourceId));
     }
 
-    internal static unsafe AFX_MSGMAP* zzw(CVehCGDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehCGDlg__GetThisMessageMap(CVehCGDlg* self)
     {
-        return zzx();
+        return CVehCGDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aaab(CVehCGDlg* self)
@@ -1321,9 +1321,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* aaba(CVehHandlingPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehHandlingPropertiesDlg__GetThisMessageMap(CVehHandlingPropertiesDlg* self)
     {
-        return aabb();
+        return CVehHandlingPropertiesDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -1334,9 +1334,9 @@ internal partial class Module1
         aabu(self, file);
     }
 
-    internal static unsafe AFX_MSGMAP* aadr(CVehicleContactNameDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehicleContactNameDlg__GetThisMessageMap(CVehicleContactNameDlg* self)
     {
-        return aads();
+        return CVehicleContactNameDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -1360,14 +1360,14 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aalo(VehLightsDlg* self)
+    internal static unsafe AFX_MSGMAP* VehLightsDlg__GetThisMessageMap(VehLightsDlg* self)
     {
-        return aalp();
+        return VehLightsDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe AFX_MSGMAP* aamo(CVehWiz2AxleDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehWiz2AxleDlg__GetThisMessageMap(CVehWiz2AxleDlg* self)
     {
-        return aamp();
+        return CVehWiz2AxleDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aamr(CVehWiz2AxleDlg* self)
@@ -1395,9 +1395,9 @@ internal partial class Module1
         aang(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aanm(CVehWiz2AxleTrlrDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehWiz2AxleTrlrDlg__GetThisMessageMap(CVehWiz2AxleTrlrDlg* self)
     {
-        return aann();
+        return CVehWiz2AxleTrlrDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aanp(CVehWiz2AxleTrlrDlg* self)
@@ -1425,9 +1425,9 @@ internal partial class Module1
         aaoc(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aaoi(CVehWiz3AxleDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehWiz3AxleDlg__GetThisMessageMap(CVehWiz3AxleDlg* self)
     {
-        return aaoj();
+        return CVehWiz3AxleDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aaol(CVehWiz3AxleDlg* self)
@@ -1482,9 +1482,9 @@ internal partial class Module1
         aapc(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aapi(CVehWiz3AxleTrlrDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehWiz3AxleTrlrDlg__GetThisMessageMap(CVehWiz3AxleTrlrDlg* self)
     {
-        return aapj();
+        return CVehWiz3AxleTrlrDlg__GetBaseMessageMap();
     }
 
     /// <summary>
@@ -1508,9 +1508,9 @@ internal partial class Module1
         aapy(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aaqe(CVehWizTrailerDlg* self)
+    internal static unsafe AFX_MSGMAP* CVehWizTrailerDlg__GetThisMessageMap(CVehWizTrailerDlg* self)
     {
-        return aaqf();
+        return CVehWizTrailerDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aaqh(CVehWizTrailerDlg* self)
@@ -1532,9 +1532,9 @@ internal partial class Module1
         aaqt(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aaqy(CVeInertiaDlg* self)
+    internal static unsafe AFX_MSGMAP* CVeInertiaDlg__GetThisMessageMap(CVeInertiaDlg* self)
     {
-        return aaqz();
+        return CVeInertiaDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aari(CVeInertiaDlg* self)
@@ -1549,9 +1549,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe AFX_MSGMAP* aasc(CVeInfoSearchDlg* self)
+    internal static unsafe AFX_MSGMAP* CVeInfoSearchDlg__GetThisMessageMap(CVeInfoSearchDlg* self)
     {
-        return aasd();
+        return CVeInfoSearchDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aatb(CVeInfoSearchDlg* self)
@@ -1563,9 +1563,9 @@ internal partial class Module1
         aate(self);
     }
 
-    internal static unsafe AFX_MSGMAP* aatt(CVeMaterialPropertiesDlg* self)
+    internal static unsafe AFX_MSGMAP* CVeMaterialPropertiesDlg__GetThisMessageMap(CVeMaterialPropertiesDlg* self)
     {
-        return aatu();
+        return CVeMaterialPropertiesDlg__GetBaseMessageMap();
     }
 
     internal static unsafe void aaud(CVeMaterialPropertiesDlg* self)
@@ -1573,9 +1573,9 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe AFX_MSGMAP* aauy(CVeSaveAsDlg* self)
+    internal static unsafe AFX_MSGMAP* CVeSaveAsDlg__GetThisMessageMap(CVeSaveAsDlg* self)
     {
-        return aauz();
+        return CVeSaveAsDlg__GetBaseMessageMap();
     }
 
     internal static unsafe int aavb(CVeSaveAsDlg* self)
