@@ -33,11 +33,6 @@ internal partial class Module1
         return @new(size);
     }
 
-    internal static unsafe void operatorDelete(void* memory)
-    {
-        delete(memory);
-    }
-
     /// <summary>
     /// A null block is a fresh allocation, as in C.
     /// </summary>

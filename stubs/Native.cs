@@ -204,7 +204,7 @@ internal partial class Module1
         *p0 = *p1;
     }
 
-    internal static unsafe CPathFollowerPathPage* adha(CPathFollowerPathPage* p0)
+    internal static unsafe CPathFollowerPathPage* CPathFollowerPathPage__Construct(CPathFollowerPathPage* p0)
     {
         return p0;
     }
@@ -214,7 +214,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CPathFollowerSpeedPage* adhq(CPathFollowerSpeedPage* p0)
+    internal static unsafe CPathFollowerSpeedPage* CPathFollowerSpeedPage__Construct(CPathFollowerSpeedPage* p0)
     {
         return p0;
     }
@@ -299,7 +299,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CWheelDataPage* adtc(CWheelDataPage* p0)
+    internal static unsafe CWheelDataPage* CWheelDataPage__Construct(CWheelDataPage* p0)
     {
         return p0;
     }
@@ -396,7 +396,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CEnvInfoLocationPage* adzz(CEnvInfoLocationPage* p0)
+    internal static unsafe CEnvInfoLocationPage* CEnvInfoLocationPage__Construct(CEnvInfoLocationPage* p0)
     {
         return p0;
     }
@@ -411,7 +411,7 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe CEnvInfoPhysicalPage* aear(CEnvInfoPhysicalPage* p0)
+    internal static unsafe CEnvInfoPhysicalPage* CEnvInfoPhysicalPage__Construct(CEnvInfoPhysicalPage* p0)
     {
         return p0;
     }
@@ -426,7 +426,7 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe CEnvInfoSkyPage* aebh(CEnvInfoSkyPage* p0)
+    internal static unsafe CEnvInfoSkyPage* CEnvInfoSkyPage__Construct(CEnvInfoSkyPage* p0)
     {
         return p0;
     }
@@ -436,7 +436,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CEnvInfoTerrainPage* aecm(CEnvInfoTerrainPage* p0)
+    internal static unsafe CEnvInfoTerrainPage* CEnvInfoTerrainPage__Construct(CEnvInfoTerrainPage* p0)
     {
         return p0;
     }
@@ -498,7 +498,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CHVERSNTDoc* aejb(CHVERSNTDoc* p0)
+    internal static unsafe CHVERSNTDoc* CHVERSNTDoc__Construct(CHVERSNTDoc* p0)
     {
         return p0;
     }
@@ -526,7 +526,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe CHVERSNTView* aelq(CHVERSNTView* p0)
+    internal static unsafe CHVERSNTView* CHVERSNTView__Construct(CHVERSNTView* p0)
     {
         return p0;
     }
@@ -619,12 +619,12 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe IntegerIntervalEngine* afdk(IntegerIntervalEngine* p0)
+    internal static unsafe IntegerIntervalEngine* IntegerIntervalEngine__Construct(IntegerIntervalEngine* p0)
     {
         return p0;
     }
 
-    internal static unsafe CMainFrame* afeb(CMainFrame* p0)
+    internal static unsafe CMainFrame* CMainFrame__Construct(CMainFrame* p0)
     {
         return p0;
     }
@@ -1906,7 +1906,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CaDataNode* abex(CaHuDataNode* p0)
+    internal static unsafe CaDataNode* CaHuDataNode__Construct(CaHuDataNode* p0)
     {
         return (CaDataNode*)p0;
     }
@@ -2047,7 +2047,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe CBlowoutPage* acrw(CBlowoutPage* p0)
+    internal static unsafe CBlowoutPage* CBlowoutPage__Construct(CBlowoutPage* p0)
     {
         return p0;
     }
@@ -2073,7 +2073,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe CBrakesPage* acti(CBrakesPage* p0)
+    internal static unsafe CBrakesPage* CBrakesPage__Construct(CBrakesPage* p0)
     {
         return p0;
     }
@@ -2083,7 +2083,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CDisplacementPage* acur(CDisplacementPage* p0)
+    internal static unsafe CDisplacementPage* CDisplacementPage__Construct(CDisplacementPage* p0)
     {
         return p0;
     }
@@ -2093,7 +2093,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CTireTerrainPage* acwa(CTireTerrainPage* p0)
+    internal static unsafe CTireTerrainPage* CTireTerrainPage__Construct(CTireTerrainPage* p0)
     {
         return p0;
     }
@@ -2117,7 +2117,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CGearPage* acyt(CGearPage* p0)
+    internal static unsafe CGearPage* CGearPage__Construct(CGearPage* p0)
     {
         return p0;
     }
@@ -2142,7 +2142,7 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe CPathFollowerDriverPage* addd(CPathFollowerDriverPage* p0)
+    internal static unsafe CPathFollowerDriverPage* CPathFollowerDriverPage__Construct(CPathFollowerDriverPage* p0)
     {
         return p0;
     }
@@ -2152,7 +2152,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CPathFollowerFilterPage* adec(CPathFollowerFilterPage* p0)
+    internal static unsafe CPathFollowerFilterPage* CPathFollowerFilterPage__Construct(CPathFollowerFilterPage* p0)
     {
         return p0;
     }
@@ -2162,7 +2162,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CPathFollowerMethodPage* adey(CPathFollowerMethodPage* p0)
+    internal static unsafe CPathFollowerMethodPage* CPathFollowerMethodPage__Construct(CPathFollowerMethodPage* p0)
     {
         return p0;
     }
@@ -2177,7 +2177,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe CPathFollowerNewDlg* adgl(CPathFollowerNewDlg* p0)
+    internal static unsafe CPathFollowerNewDlg* CPathFollowerNewDlg__Construct(CPathFollowerNewDlg* p0)
     {
         return p0;
     }

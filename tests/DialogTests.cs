@@ -127,7 +127,7 @@ public unsafe class DialogTests
     [Fact]
     public void PageFactoryGivesBackItsConstructedPage()
     {
-        Assert.True(Module1.aeao() != null);
+        Assert.True(Module1.createEnvInfoPhysicalPage() != null);
     }
 
     [Fact]

@@ -116,7 +116,7 @@ internal partial class Module1
 		return CBeltRestraintSystemDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe CRuntimeClass* abbh()
+	internal static unsafe CRuntimeClass* CBrakePage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -163,7 +163,7 @@ internal partial class Module1
 	/// only if the constructor throws, and then the finally block hands the raw block to the unwind
 	/// deleter so it is not leaked. A null allocation returns null without an error.
 	/// </summary>
-	internal static unsafe CaDataNode* abev(CaHuDataManager* self)
+	internal static unsafe CaDataNode* CaHuDataManager__NewDataNode(CaHuDataManager* self)
 	{
 		var node = (CaHuDataNode*)@new(9864uL);
 		var constructed = false;
@@ -172,7 +172,7 @@ internal partial class Module1
 		{
 			if (node != null)
 			{
-				created = (CaDataNode*)abex(node);
+				created = (CaDataNode*)CaHuDataNode__Construct(node);
 				constructed = true;
 			}
 			else
@@ -185,7 +185,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), node);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), node);
 			}
 		}
 
@@ -766,7 +766,7 @@ internal partial class Module1
 		return 0f;
 	}
 
-	internal static unsafe CRuntimeClass* acjr()
+	internal static unsafe CRuntimeClass* CDriverControlsSheet__GetRuntimeClass()
 	{
 		return ajba();
 	}
@@ -890,7 +890,7 @@ internal partial class Module1
 		CWnd__Default((CWnd*)self);
 	}
 
-	internal static unsafe CRuntimeClass* acqw()
+	internal static unsafe CRuntimeClass* CEvtLightsPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -910,7 +910,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe CObject* acrt()
+	internal static unsafe CObject* createBlowoutPage()
 	{
 		var page = (CBlowoutPage*)@new(2816uL);
 		var constructed = false;
@@ -919,7 +919,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = acrw(page);
+				created = CBlowoutPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -932,14 +932,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* acru()
+	internal static unsafe CRuntimeClass* CBlowoutPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -979,7 +979,7 @@ internal partial class Module1
 		acsv(self);
 	}
 
-	internal static unsafe CObject* actf()
+	internal static unsafe CObject* createBrakesPage()
 	{
 		var page = (CBrakesPage*)@new(5088uL);
 		var constructed = false;
@@ -988,7 +988,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = acti(page);
+				created = CBrakesPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1001,14 +1001,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* actg()
+	internal static unsafe CRuntimeClass* CBrakesPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1018,7 +1018,7 @@ internal partial class Module1
 		return CBrakesPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe CObject* acuo()
+	internal static unsafe CObject* createDisplacementPage()
 	{
 		var page = (CDisplacementPage*)@new(9960uL);
 		var constructed = false;
@@ -1027,7 +1027,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = acur(page);
+				created = CDisplacementPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1040,14 +1040,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* acup()
+	internal static unsafe CRuntimeClass* CDisplacementPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1057,7 +1057,7 @@ internal partial class Module1
 		return CDisplacementPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe CObject* acvx()
+	internal static unsafe CObject* createTireTerrainPage()
 	{
 		var page = (CTireTerrainPage*)@new(3536uL);
 		var constructed = false;
@@ -1066,7 +1066,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = acwa(page);
+				created = CTireTerrainPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1079,14 +1079,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* acvy()
+	internal static unsafe CRuntimeClass* CTireTerrainPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1146,7 +1146,7 @@ internal partial class Module1
 		CDialog__OnCancel((CDialog*)self);
 	}
 
-	internal static unsafe CObject* acyq()
+	internal static unsafe CObject* createGearPage()
 	{
 		var page = (CGearPage*)@new(3232uL);
 		var constructed = false;
@@ -1155,7 +1155,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = acyt(page);
+				created = CGearPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1168,14 +1168,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* acyr()
+	internal static unsafe CRuntimeClass* CGearPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1294,7 +1294,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe CObject* adda()
+	internal static unsafe CObject* createPathFollowerDriverPage()
 	{
 		var page = (CPathFollowerDriverPage*)@new(1880uL);
 		var constructed = false;
@@ -1303,7 +1303,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = addd(page);
+				created = CPathFollowerDriverPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1316,14 +1316,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* addb()
+	internal static unsafe CRuntimeClass* CPathFollowerDriverPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1388,7 +1388,7 @@ internal partial class Module1
 		CWnd__EnableWindow((CWnd*)edit3051, bEnable);
 	}
 
-	internal static unsafe CObject* addz()
+	internal static unsafe CObject* createPathFollowerFilterPage()
 	{
 		var page = (CPathFollowerFilterPage*)@new(1000uL);
 		var constructed = false;
@@ -1397,7 +1397,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = adec(page);
+				created = CPathFollowerFilterPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1410,14 +1410,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* adea()
+	internal static unsafe CRuntimeClass* CPathFollowerFilterPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1432,7 +1432,7 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe CObject* adev()
+	internal static unsafe CObject* createPathFollowerMethodPage()
 	{
 		var page = (CPathFollowerMethodPage*)@new(2096uL);
 		var constructed = false;
@@ -1441,7 +1441,7 @@ internal partial class Module1
 		{
 			if (page != null)
 			{
-				created = adey(page);
+				created = CPathFollowerMethodPage__Construct(page);
 				constructed = true;
 			}
 			else
@@ -1454,14 +1454,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), page);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* adew()
+	internal static unsafe CRuntimeClass* CPathFollowerMethodPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -1481,7 +1481,7 @@ internal partial class Module1
 		return CPathTabCtrl__GetBaseMessageMap();
 	}
 
-	internal static unsafe CObject* adgi()
+	internal static unsafe CObject* createPathFollowerNewDlg()
 	{
 		var dialog = (CPathFollowerNewDlg*)@new(1128uL);
 		var constructed = false;
@@ -1490,7 +1490,7 @@ internal partial class Module1
 		{
 			if (dialog != null)
 			{
-				created = adgl(dialog);
+				created = CPathFollowerNewDlg__Construct(dialog);
 				constructed = true;
 			}
 			else
@@ -1503,14 +1503,14 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), dialog);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), dialog);
 			}
 		}
 
 		return (CObject*)created;
 	}
 
-	internal static unsafe CRuntimeClass* adgj()
+	internal static unsafe CRuntimeClass* CPathFollowerNewDlg__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}

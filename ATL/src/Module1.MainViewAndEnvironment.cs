@@ -7,7 +7,7 @@ internal partial class Module1
 	/// block through the unwind-delete helper. The flag is set on every normal exit, including when
 	/// allocation returns null, so a page that was built is never freed here.
 	/// </summary>
-	internal static unsafe CObject* adgx()
+	internal static unsafe CObject* createPathFollowerPathPage()
 	{
 		void* memory = @new(336uL);
 		bool constructed = false;
@@ -15,7 +15,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CPathFollowerPathPage* page = adha((CPathFollowerPathPage*)memory);
+				CPathFollowerPathPage* page = CPathFollowerPathPage__Construct((CPathFollowerPathPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -26,12 +26,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adgy()
+	internal static unsafe CRuntimeClass* CPathFollowerPathPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -56,7 +56,7 @@ internal partial class Module1
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1014), bEnable);
 	}
 
-	internal static unsafe CObject* adhn()
+	internal static unsafe CObject* createPathFollowerSpeedPage()
 	{
 		void* memory = @new(4408uL);
 		bool constructed = false;
@@ -64,7 +64,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CPathFollowerSpeedPage* page = adhq((CPathFollowerSpeedPage*)memory);
+				CPathFollowerSpeedPage* page = CPathFollowerSpeedPage__Construct((CPathFollowerSpeedPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -75,12 +75,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adho()
+	internal static unsafe CRuntimeClass* CPathFollowerSpeedPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -267,7 +267,7 @@ internal partial class Module1
 		return CSimulationControlsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe CRuntimeClass* adpu()
+	internal static unsafe CRuntimeClass* CSteerPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -301,7 +301,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adre()
+	internal static unsafe CRuntimeClass* CThrottlePage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -324,7 +324,7 @@ internal partial class Module1
 		return CVehicleMeshDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe CObject* adsz()
+	internal static unsafe CObject* createWheelDataPage()
 	{
 		void* memory = @new(3696uL);
 		bool constructed = false;
@@ -332,7 +332,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CWheelDataPage* page = adtc((CWheelDataPage*)memory);
+				CWheelDataPage* page = CWheelDataPage__Construct((CWheelDataPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -343,12 +343,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adta()
+	internal static unsafe CRuntimeClass* CWheelDataPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -448,7 +448,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adug()
+	internal static unsafe CRuntimeClass* CWheelsSheet__GetRuntimeClass()
 	{
 		return ajba();
 	}
@@ -622,7 +622,7 @@ internal partial class Module1
 		return CEnvInfoDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe CObject* adzw()
+	internal static unsafe CObject* createEnvInfoLocationPage()
 	{
 		void* memory = @new(1504uL);
 		bool constructed = false;
@@ -630,7 +630,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CEnvInfoLocationPage* page = adzz((CEnvInfoLocationPage*)memory);
+				CEnvInfoLocationPage* page = CEnvInfoLocationPage__Construct((CEnvInfoLocationPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -641,12 +641,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* adzx()
+	internal static unsafe CRuntimeClass* CEnvInfoLocationPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -674,7 +674,7 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe CObject* aeao()
+	internal static unsafe CObject* createEnvInfoPhysicalPage()
 	{
 		void* memory = @new(1752uL);
 		bool constructed = false;
@@ -682,7 +682,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CEnvInfoPhysicalPage* page = aear((CEnvInfoPhysicalPage*)memory);
+				CEnvInfoPhysicalPage* page = CEnvInfoPhysicalPage__Construct((CEnvInfoPhysicalPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -693,12 +693,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* aeap()
+	internal static unsafe CRuntimeClass* CEnvInfoPhysicalPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -725,7 +725,7 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe CObject* aebe()
+	internal static unsafe CObject* createEnvInfoSkyPage()
 	{
 		void* memory = @new(2416uL);
 		bool constructed = false;
@@ -733,7 +733,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CEnvInfoSkyPage* page = aebh((CEnvInfoSkyPage*)memory);
+				CEnvInfoSkyPage* page = CEnvInfoSkyPage__Construct((CEnvInfoSkyPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -744,12 +744,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* aebf()
+	internal static unsafe CRuntimeClass* CEnvInfoSkyPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -774,7 +774,7 @@ internal partial class Module1
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe CObject* aecj()
+	internal static unsafe CObject* createEnvInfoTerrainPage()
 	{
 		void* memory = @new(2648uL);
 		bool constructed = false;
@@ -782,7 +782,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CEnvInfoTerrainPage* page = aecm((CEnvInfoTerrainPage*)memory);
+				CEnvInfoTerrainPage* page = CEnvInfoTerrainPage__Construct((CEnvInfoTerrainPage*)memory);
 				constructed = true;
 				return (CObject*)page;
 			}
@@ -793,12 +793,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* aeck()
+	internal static unsafe CRuntimeClass* CEnvInfoTerrainPage__GetRuntimeClass()
 	{
 		return CPropertyPage__GetRuntimeClass();
 	}
@@ -882,7 +882,7 @@ internal partial class Module1
 		return CHVERSNTApp__GetBaseMessageMap();
 	}
 
-	internal static unsafe CRuntimeClass* aegp()
+	internal static unsafe CRuntimeClass* CFileOpen__GetRuntimeClass()
 	{
 		return ajdi();
 	}
@@ -966,7 +966,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe CObject* aeiv()
+	internal static unsafe CObject* createHVERSNTDoc()
 	{
 		void* memory = @new(824uL);
 		bool constructed = false;
@@ -974,7 +974,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CHVERSNTDoc* document = aejb((CHVERSNTDoc*)memory);
+				CHVERSNTDoc* document = CHVERSNTDoc__Construct((CHVERSNTDoc*)memory);
 				constructed = true;
 				return (CObject*)document;
 			}
@@ -985,12 +985,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* aeiw()
+	internal static unsafe CRuntimeClass* CHVERSNTDoc__GetRuntimeClass()
 	{
 		return ajhx();
 	}
@@ -1019,7 +1019,7 @@ internal partial class Module1
 		ajie((CDocument*)self);
 	}
 
-	internal static unsafe CObject* aelk()
+	internal static unsafe CObject* createHVERSNTView()
 	{
 		void* memory = @new(5856uL);
 		bool constructed = false;
@@ -1027,7 +1027,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CHVERSNTView* view = aelq((CHVERSNTView*)memory);
+				CHVERSNTView* view = CHVERSNTView__Construct((CHVERSNTView*)memory);
 				constructed = true;
 				return (CObject*)view;
 			}
@@ -1038,12 +1038,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* aell()
+	internal static unsafe CRuntimeClass* CHVERSNTView__GetRuntimeClass()
 	{
 		return ajjz();
 	}
@@ -1253,7 +1253,7 @@ internal partial class Module1
 	/// Same allocate-then-construct pattern as the page factories, except that a failed
 	/// construction releases the block with a plain delete.
 	/// </summary>
-	internal static unsafe void* afdi(SoType* dynamicType)
+	internal static unsafe void* IntegerIntervalEngine__createInstance(SoType* dynamicType)
 	{
 		void* memory = @new(296uL);
 		bool constructed = false;
@@ -1261,7 +1261,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				IntegerIntervalEngine* engine = afdk((IntegerIntervalEngine*)memory);
+				IntegerIntervalEngine* engine = IntegerIntervalEngine__Construct((IntegerIntervalEngine*)memory);
 				constructed = true;
 				return engine;
 			}
@@ -1277,7 +1277,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CObject* afdt()
+	internal static unsafe CObject* createMainFrame()
 	{
 		void* memory = @new(8208uL);
 		bool constructed = false;
@@ -1285,7 +1285,7 @@ internal partial class Module1
 		{
 			if (memory != null)
 			{
-				CMainFrame* frame = afeb((CMainFrame*)memory);
+				CMainFrame* frame = CMainFrame__Construct((CMainFrame*)memory);
 				constructed = true;
 				return (CObject*)frame;
 			}
@@ -1296,12 +1296,12 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&xbk), memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
 			}
 		}
 	}
 
-	internal static unsafe CRuntimeClass* afdu()
+	internal static unsafe CRuntimeClass* CMainFrame__GetRuntimeClass()
 	{
 		return ajmw();
 	}
@@ -1339,7 +1339,7 @@ internal partial class Module1
 		return ProgressWnd__GetBaseMessageMap();
 	}
 
-	internal static unsafe CRuntimeClass* afia()
+	internal static unsafe CRuntimeClass* CFileSaveAs__GetRuntimeClass()
 	{
 		return ajdi();
 	}

@@ -29,7 +29,7 @@ internal partial class Module1
     /// <summary>
     /// Releases p through the single-argument delete.
     /// </summary>
-    internal static unsafe void xbk(void* p)
+    internal static unsafe void operatorDelete(void* p)
     {
         delete(p);
     }
@@ -246,7 +246,7 @@ internal partial class Module1
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe CRuntimeClass* xje()
+    internal static unsafe CRuntimeClass* COriginPage__GetRuntimeClass()
     {
         return CPropertyPage__GetRuntimeClass();
     }
@@ -290,7 +290,7 @@ internal partial class Module1
         return CPreviewWindowDialogMulti__GetBaseMessageMap();
     }
 
-    internal static unsafe CRuntimeClass* xmm()
+    internal static unsafe CRuntimeClass* CRotatePage__GetRuntimeClass()
     {
         return CPropertyPage__GetRuntimeClass();
     }
@@ -319,7 +319,7 @@ internal partial class Module1
         CWnd__Default((CWnd*)self);
     }
 
-    internal static unsafe CRuntimeClass* xnf()
+    internal static unsafe CRuntimeClass* CScalePage__GetRuntimeClass()
     {
         return CPropertyPage__GetRuntimeClass();
     }
@@ -378,7 +378,7 @@ internal partial class Module1
         aiml((CWnd*)self);
     }
 
-    internal static unsafe CRuntimeClass* xpx()
+    internal static unsafe CRuntimeClass* CSpeedPage__GetRuntimeClass()
     {
         return CPropertyPage__GetRuntimeClass();
     }
