@@ -323,7 +323,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe ulong ajch(CFile* p0, long p1, uint p2)
+    internal static unsafe ulong CFile__Seek(CFile* p0, long p1, uint p2)
     {
         return 0;
     }
@@ -479,7 +479,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe int ajdv(CWnd* p0, int p1, tagCOMPAREITEMSTRUCT* p2)
+    internal static unsafe int CWnd__OnCompareItem(CWnd* p0, int p1, tagCOMPAREITEMSTRUCT* p2)
     {
         return 0;
     }
@@ -489,7 +489,7 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe void aimt(CDialog* p0)
+    internal static unsafe void CDialog__Destructor(CDialog* p0)
     {
     }
 
@@ -644,11 +644,11 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe void ajoa(CControlBar* p0)
+    internal static unsafe void CControlBar__Destructor(CControlBar* p0)
     {
     }
 
-    internal static unsafe void ajns(CToolTipCtrl* p0)
+    internal static unsafe void CToolTipCtrl__Destructor(CToolTipCtrl* p0)
     {
     }
 
@@ -1726,7 +1726,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe int aitx(CMenu* p0, long p1)
+    internal static unsafe int CMenu__Attach(CMenu* p0, long p1)
     {
         return 0;
     }
@@ -2137,7 +2137,7 @@ internal partial class Module1
         return NativeMessageMap();
     }
 
-    internal static unsafe int ajbo(CWnd* p0, tagCREATESTRUCTA* p1)
+    internal static unsafe int CWnd__OnCreate(CWnd* p0, tagCREATESTRUCTA* p1)
     {
         return 0;
     }
@@ -2207,7 +2207,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe int xbt(CDialog* p0, ulong p1, CWnd* p2)
+    internal static unsafe int CDialog__Create(CDialog* p0, ulong p1, CWnd* p2)
     {
         return 0;
     }

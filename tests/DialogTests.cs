@@ -32,13 +32,13 @@ public unsafe class DialogTests
         int[] all = { 1194, 1195, 1196, 1197, 1198, 1199, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209 };
         var dialog = Block<CPositionVelocityDlg>();
 
-        Module1.admw(dialog, 1, 0, 1);
+        Module1.CPositionVelocityDlg__EnableControls(dialog, 1, 0, 1);
         Assert.Equal(new[] { 1194, 1195, 1199, 1202, 1203, 1204, 1206, 1209 }, EnabledOf(dialog, all));
 
-        Module1.admw(dialog, 0, 1, 0);
+        Module1.CPositionVelocityDlg__EnableControls(dialog, 0, 1, 0);
         Assert.Equal(new[] { 1197, 1198, 1199 }, EnabledOf(dialog, all));
 
-        Module1.admw(dialog, 1, 1, 1);
+        Module1.CPositionVelocityDlg__EnableControls(dialog, 1, 1, 1);
         Assert.Equal(all, EnabledOf(dialog, all));
     }
 
@@ -48,12 +48,12 @@ public unsafe class DialogTests
         int[] axle1 = { 1458, 2152, 2153, 2154, 1082, 1083, 1084, 1085, 1434, 1435, 1436, 1437 };
         var page = Block<CWheelDataPage>();
 
-        Module1.adtz(page, 1, false);
+        Module1.CWheelDataPage__EnableAxleControls(page, 1, false);
         Assert.Empty(EnabledOf(page, axle1));
         Assert.True(Enabled(page, 1457));
         Assert.True(Enabled(page, 1459));
 
-        Module1.adtz(page, 3, true);
+        Module1.CWheelDataPage__EnableAxleControls(page, 3, true);
         Assert.Empty(EnabledOf(page, axle1));
     }
 
@@ -61,15 +61,15 @@ public unsafe class DialogTests
     public void PagesAndDialogsEnableTheirControlGroups()
     {
         var driver = Block<CPathFollowerDriverPage>();
-        Module1.addx(driver, 0);
+        Module1.CPathFollowerDriverPage__EnableControls(driver, 0);
         Assert.Empty(EnabledOf(driver, 3038, 3039, 3042, 3050, 3040, 2479, 3041, 3051));
 
         var path = Block<CPathFollowerPathPage>();
-        Module1.adhl(path, 0);
+        Module1.CPathFollowerPathPage__EnableControls(path, 0);
         Assert.Empty(EnabledOf(path, 3868, 1014));
 
         var sky = Block<CEnvInfoSkyPage>();
-        Module1.aeby(sky, 0);
+        Module1.CEnvInfoSkyPage__EnableControls(sky, 0);
         Assert.Empty(EnabledOf(sky, 4286, 4287));
 
         var options = Block<CGBFCalcOptionsDlg>();
@@ -100,19 +100,19 @@ public unsafe class DialogTests
         var vehicle = Block<CVehCGDlg>();
         var wheel = Block<CWheelDlg>();
         var combo = Block<CDeleteFromComboDlg>();
-        Module1.ydb(human);
-        Module1.zap(simple);
-        Module1.aaab(vehicle);
-        Module1.aawc(wheel);
-        Module1.zcf(combo);
+        Module1.CHumCGDlg__OnOK(human);
+        Module1.CSIVehCGDlg__OnOK(simple);
+        Module1.CVehCGDlg__OnOK(vehicle);
+        Module1.CWheelDlg__OnOK(wheel);
+        Module1.CDeleteFromComboDlg__OnOK(combo);
         Assert.Equal(new[] { 1, 1, 1, 1, 1 }, new[] { Ended(human), Ended(simple), Ended(vehicle), Ended(wheel), Ended(combo) });
 
         var transform = Block<CTransformVehGeometryDlg>();
-        Module1.ydg(human);
-        Module1.zas(simple);
-        Module1.aaal(vehicle);
-        Module1.aawp(wheel);
-        Module1.xug(transform);
+        Module1.CHumCGDlg__OnCancel(human);
+        Module1.CSIVehCGDlg__OnCancel(simple);
+        Module1.CVehCGDlg__OnCancel(vehicle);
+        Module1.CWheelDlg__OnCancel(wheel);
+        Module1.CTransformVehGeometryDlg__OnCancel(transform);
         Assert.Equal(new[] { 2, 2, 2, 2, 2 }, new[] { Ended(human), Ended(simple), Ended(vehicle), Ended(wheel), Ended(transform) });
     }
 
@@ -120,7 +120,7 @@ public unsafe class DialogTests
     public void ValidatingOkHandlerEndsTheDialogWithOk()
     {
         var copy = Block<CCopyObjectDlg>();
-        Module1.xer(copy);
+        Module1.CCopyObjectDlg__OnOK(copy);
         Assert.Equal(1, Ended(copy));
     }
 
@@ -152,9 +152,9 @@ public unsafe class DialogTests
     public void InitHandlersSetTheFocusAndTheirResult()
     {
         var names = Block<CHuEllipNameDlg>();
-        Assert.Equal(0, Module1.xvq(names));
+        Assert.Equal(0, Module1.CHuEllipNameDlg__OnInitDialog(names));
         Assert.True(Module1.FocusWindow == Module1.CWnd__GetDlgItem((CWnd*)names, 3010));
-        Assert.Equal(1, Module1.zau(Block<CSIVehCGDlg>()));
+        Assert.Equal(1, Module1.CSIVehCGDlg__OnInitDialog(Block<CSIVehCGDlg>()));
     }
 
     [Fact]
@@ -177,17 +177,17 @@ public unsafe class DialogTests
         var rotate = Block<CRotatePage>();
         var scale = Block<CScalePage>();
         Module1.OriginPageErrFlag = Module1.RotatePageErrFlag = Module1.ScalePageErrFlag = 1;
-        Assert.Equal(new[] { 0, 0, 0 }, new[] { Module1.xjn(origin), Module1.xmv(rotate), Module1.xno(scale) });
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Module1.COriginPage__OnKillActive(origin), Module1.CRotatePage__OnKillActive(rotate), Module1.CScalePage__OnKillActive(scale) });
 
         Module1.OriginPageErrFlag = Module1.RotatePageErrFlag = Module1.ScalePageErrFlag = 0;
-        Assert.Equal(new[] { 1, 1, 1 }, new[] { Module1.xjn(origin), Module1.xmv(rotate), Module1.xno(scale) });
+        Assert.Equal(new[] { 1, 1, 1 }, new[] { Module1.COriginPage__OnKillActive(origin), Module1.CRotatePage__OnKillActive(rotate), Module1.CScalePage__OnKillActive(scale) });
     }
 
     [Fact]
     public void HresultRaisesTheMatchingException()
     {
-        Assert.Throws<OutOfMemoryException>(() => Module1.xad(-2147024882));
-        var ole = Assert.Throws<COMException>(() => Module1.xad(-2147467259));
+        Assert.Throws<OutOfMemoryException>(() => Module1.AtlThrowImpl(-2147024882));
+        var ole = Assert.Throws<COMException>(() => Module1.AtlThrowImpl(-2147467259));
         Assert.Equal(-2147467259, ole.ErrorCode);
     }
 }

@@ -8,7 +8,7 @@ internal partial class Module1
 		return CVeStrokeFactorDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void aavq(CVeStrokeFactorDlg* self)
+	internal static unsafe void CVeStrokeFactorDlg__OnCancel(CVeStrokeFactorDlg* self)
 	{
 		CDialog__OnCancel((CDialog*)self);
 	}
@@ -18,7 +18,7 @@ internal partial class Module1
 		return CWheelDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void aawc(CWheelDlg* self)
+	internal static unsafe void CWheelDlg__OnOK(CWheelDlg* self)
 	{
 		CDialog__OnOK((CDialog*)self);
 	}
@@ -53,7 +53,7 @@ internal partial class Module1
 		aawr(self, 2);
 	}
 
-	internal static unsafe void aawp(CWheelDlg* self)
+	internal static unsafe void CWheelDlg__OnCancel(CWheelDlg* self)
 	{
 		CDialog__OnCancel((CDialog*)self);
 	}
@@ -144,7 +144,7 @@ internal partial class Module1
 		return CBStiffDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void abdb(AFX_EXCEPTION_LINK* self)
+	internal static unsafe void AFX_EXCEPTION_LINK__Destructor(AFX_EXCEPTION_LINK* self)
 	{
 		AfxTryCleanup();
 	}
@@ -252,7 +252,7 @@ internal partial class Module1
 		CObList__AddTail((CObList*)self, (CObject*)data);
 	}
 
-	internal static unsafe void abik(CalcManager* self, CArchive* ar)
+	internal static unsafe void CalcManager__Serialize(CalcManager* self, CArchive* ar)
 	{
 	}
 
@@ -371,7 +371,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CaHuInputData* abun(CaHuInputData* self)
+	internal static unsafe CaHuInputData* CaHuInputData__Construct(CaHuInputData* self)
 	{
 		abqb((CaHumanPosVels*)self);
 		return self;
@@ -383,7 +383,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe CaObjectHeader* abuw(CaObjectHeader* self)
+	internal static unsafe CaObjectHeader* CaObjectHeader__Construct(CaObjectHeader* self)
 	{
 		return self;
 	}
@@ -392,7 +392,7 @@ internal partial class Module1
 	/// Zeroes the leading count, then runs abvr on all ten slots. The loop body runs at least once,
 	/// so the ten is fixed.
 	/// </summary>
-	internal static unsafe CaCollisionData* abvm(CaCollisionData* self)
+	internal static unsafe CaCollisionData* CaCollisionData__Construct(CaCollisionData* self)
 	{
 		*(int*)self = 0;
 		var i = 0;
@@ -405,7 +405,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe CaAdjustedConnection* abvv(CaAdjustedConnection* self)
+	internal static unsafe CaAdjustedConnection* CaAdjustedConnection__Construct(CaAdjustedConnection* self)
 	{
 		abvw(self);
 		return self;
@@ -776,7 +776,7 @@ internal partial class Module1
 		return CDriverControlsSheet__GetBaseMessageMap();
 	}
 
-	internal static unsafe int acjz(CDriverControlsSheet* self, tagCREATESTRUCTA* lpCreateStruct)
+	internal static unsafe int CDriverControlsSheet__OnCreate(CDriverControlsSheet* self, tagCREATESTRUCTA* lpCreateStruct)
 	{
 		// Gives -1 when CWnd__Default returns -1 and 0 otherwise, since ~(-1) is 0. This follows the
 		// creation-handler rule that -1 aborts.
@@ -789,12 +789,12 @@ internal partial class Module1
 		return status;
 	}
 
-	internal static unsafe void acka(CDriverControlsSheet* self, uint nState, CWnd* pWndOther, int bMinimized)
+	internal static unsafe void CDriverControlsSheet__OnActivate(CDriverControlsSheet* self, uint nState, CWnd* pWndOther, int bMinimized)
 	{
 		CWnd__Default((CWnd*)self);
 	}
 
-	internal static unsafe void ackb(CDriverControlsSheet* self, int bEnable)
+	internal static unsafe void CDriverControlsSheet__OnEnable(CDriverControlsSheet* self, int bEnable)
 	{
 		CWnd__Default((CWnd*)self);
 	}
@@ -804,12 +804,12 @@ internal partial class Module1
 		return CDyMeshOptionsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void ackv(CEdGenDlg* self)
+	internal static unsafe void CEdGenDlg__Destructor(CEdGenDlg* self)
 	{
-		aimt((CDialog*)self);
+		CDialog__Destructor((CDialog*)self);
 	}
 
-	internal static unsafe void ackw(CEdGenDlg* self, CDataExchange* pDX)
+	internal static unsafe void CEdGenDlg__DoDataExchange(CEdGenDlg* self, CDataExchange* pDX)
 	{
 	}
 
@@ -833,12 +833,12 @@ internal partial class Module1
 		return CEdSmacFourDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void acnn(CEdVdsDlg* self)
+	internal static unsafe void CEdVdsDlg__Destructor(CEdVdsDlg* self)
 	{
-		aimt((CDialog*)self);
+		CDialog__Destructor((CDialog*)self);
 	}
 
-	internal static unsafe void acno(CEdVdsDlg* self, CDataExchange* pDX)
+	internal static unsafe void CEdVdsDlg__DoDataExchange(CEdVdsDlg* self, CDataExchange* pDX)
 	{
 	}
 
@@ -852,12 +852,12 @@ internal partial class Module1
 		return CEdvizCalcOptionsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void acoj(CEdVsmDlg* self)
+	internal static unsafe void CEdVsmDlg__Destructor(CEdVsmDlg* self)
 	{
-		aimt((CDialog*)self);
+		CDialog__Destructor((CDialog*)self);
 	}
 
-	internal static unsafe void acok(CEdVsmDlg* self, CDataExchange* pDX)
+	internal static unsafe void CEdVsmDlg__DoDataExchange(CEdVsmDlg* self, CDataExchange* pDX)
 	{
 	}
 
@@ -1121,7 +1121,7 @@ internal partial class Module1
 		return CGatbCalcOptionsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void acya(CGatbCalcOptionsDlg* self)
+	internal static unsafe void CGatbCalcOptionsDlg__OnCancel(CGatbCalcOptionsDlg* self)
 	{
 		CDialog__OnCancel((CDialog*)self);
 	}
@@ -1141,7 +1141,7 @@ internal partial class Module1
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 3851), 1);
 	}
 
-	internal static unsafe void acyn(CGBFCalcOptionsDlg* self)
+	internal static unsafe void CGBFCalcOptionsDlg__OnCancel(CGBFCalcOptionsDlg* self)
 	{
 		CDialog__OnCancel((CDialog*)self);
 	}
@@ -1210,9 +1210,9 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe int aday(CKeyResultsDlg* self, tagCREATESTRUCTA* cs)
+	internal static unsafe int CKeyResultsDlg__OnCreate(CKeyResultsDlg* self, tagCREATESTRUCTA* cs)
 	{
-		return ajbo((CWnd*)self, cs);
+		return CWnd__OnCreate((CWnd*)self, cs);
 	}
 
 	internal static unsafe void adaz(CKeyResultsDlg* self)
@@ -1333,12 +1333,12 @@ internal partial class Module1
 		return CPathFollowerDriverPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int addw(CPathFollowerDriverPage* self)
+	internal static unsafe int CPathFollowerDriverPage__OnSetActive(CPathFollowerDriverPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe void addx(CPathFollowerDriverPage* self, int bEnable)
+	internal static unsafe void CPathFollowerDriverPage__EnableControls(CPathFollowerDriverPage* self, int bEnable)
 	{
 		// Enables or disables every control on the page in one pass. Adding a control to the page
 		// means adding it here too, or it will ignore bEnable.
@@ -1427,7 +1427,7 @@ internal partial class Module1
 		return CPathFollowerFilterPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int ades(CPathFollowerFilterPage* self)
+	internal static unsafe int CPathFollowerFilterPage__OnSetActive(CPathFollowerFilterPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -1471,7 +1471,7 @@ internal partial class Module1
 		return CPathFollowerMethodPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int adfu(CPathFollowerMethodPage* self)
+	internal static unsafe int CPathFollowerMethodPage__OnSetActive(CPathFollowerMethodPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}

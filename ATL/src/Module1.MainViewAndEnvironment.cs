@@ -36,7 +36,7 @@ internal partial class Module1
 		return CPropertyPage__GetRuntimeClass();
 	}
 
-	internal static unsafe void adhd(CPathFollowerPathPage* self, CDataExchange* pDX)
+	internal static unsafe void CPathFollowerPathPage__DoDataExchange(CPathFollowerPathPage* self, CDataExchange* pDX)
 	{
 	}
 
@@ -45,12 +45,12 @@ internal partial class Module1
 		return CPathFollowerPathPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int adhj(CPathFollowerPathPage* self)
+	internal static unsafe int CPathFollowerPathPage__OnSetActive(CPathFollowerPathPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe void adhl(CPathFollowerPathPage* self, int bEnable)
+	internal static unsafe void CPathFollowerPathPage__EnableControls(CPathFollowerPathPage* self, int bEnable)
 	{
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 3868), bEnable);
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1014), bEnable);
@@ -90,7 +90,7 @@ internal partial class Module1
 		return CPathFollowerSpeedPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int adim(CPathFollowerSpeedPage* self)
+	internal static unsafe int CPathFollowerSpeedPage__OnSetActive(CPathFollowerSpeedPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -182,7 +182,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void admw(CPositionVelocityDlg* self, int usePosition, int useThreeD, int useVelocity)
+	internal static unsafe void CPositionVelocityDlg__EnableControls(CPositionVelocityDlg* self, int usePosition, int useThreeD, int useVelocity)
 	{
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1194), usePosition);
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 1195), usePosition);
@@ -226,7 +226,7 @@ internal partial class Module1
 		adlz(self);
 	}
 
-	internal static unsafe void adnb(CPositionVelocityDlg* self)
+	internal static unsafe void CPositionVelocityDlg__OnCancel(CPositionVelocityDlg* self)
 	{
 		adms(self);
 		CDialog__OnCancel((CDialog*)self);
@@ -246,7 +246,7 @@ internal partial class Module1
 		return CSelectObjectDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe int adof(CSelectObjectDlg* self)
+	internal static unsafe int CSelectObjectDlg__OnInitDialog(CSelectObjectDlg* self)
 	{
 		CDialog__OnInitDialog((CDialog*)self);
 		return 1;
@@ -257,7 +257,7 @@ internal partial class Module1
 		return CSimonCalcOptionsDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe void adoq(CSimonCalcOptionsDlg* self)
+	internal static unsafe void CSimonCalcOptionsDlg__OnCancel(CSimonCalcOptionsDlg* self)
 	{
 		CDialog__OnCancel((CDialog*)self);
 	}
@@ -363,7 +363,7 @@ internal partial class Module1
 	/// 0 to 2 have controls, and any other value changes nothing. Every control is looked up first,
 	/// even though only one axle's set is used.
 	/// </summary>
-	internal static unsafe void adtz(CWheelDataPage* self, int axle, [MarshalAs(UnmanagedType.U1)] bool EnableFlag)
+	internal static unsafe void CWheelDataPage__EnableAxleControls(CWheelDataPage* self, int axle, [MarshalAs(UnmanagedType.U1)] bool EnableFlag)
 	{
 		CStatic* axle0Caption = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 1457));
 		CStatic* axle0Label1 = ((CStatic*)CWnd__GetDlgItem((CWnd*)self, 2149));
@@ -469,9 +469,9 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ulong adva(CBinFile* self, long pos, uint from)
+	internal static unsafe ulong CBinFile__Seek(CBinFile* self, long pos, uint from)
 	{
-		return ajch((CFile*)self, pos, from);
+		return CFile__Seek((CFile*)self, pos, from);
 	}
 
 	/// <summary>
@@ -575,7 +575,7 @@ internal partial class Module1
 		return oqi;
 	}
 
-	internal static unsafe void adxz(ConfirmDlg* self, CDataExchange* pDX)
+	internal static unsafe void ConfirmDlg__DoDataExchange(ConfirmDlg* self, CDataExchange* pDX)
 	{
 	}
 
@@ -589,7 +589,7 @@ internal partial class Module1
 		return CDistanceToolDlg__GetBaseMessageMap();
 	}
 
-	internal static unsafe int adyl(CDistanceToolDlg* self)
+	internal static unsafe int CDistanceToolDlg__OnInitDialog(CDistanceToolDlg* self)
 	{
 		CDialog__OnInitDialog((CDialog*)self);
 		adym(self);
@@ -606,7 +606,7 @@ internal partial class Module1
 		adyo(self);
 	}
 
-	internal static unsafe void adyu(CDistanceToolDlg* self)
+	internal static unsafe void CDistanceToolDlg__OnCancel(CDistanceToolDlg* self)
 	{
 		adyr(self);
 		CDialog__OnCancel((CDialog*)self);
@@ -660,7 +660,7 @@ internal partial class Module1
 	/// The page's own check must pass before the base class handling runs. A zero result stops it
 	/// and returns 0.
 	/// </summary>
-	internal static unsafe int aeah(CEnvInfoLocationPage* self)
+	internal static unsafe int CEnvInfoLocationPage__OnKillActive(CEnvInfoLocationPage* self)
 	{
 		if (aeaj(self) == 0)
 		{
@@ -669,7 +669,7 @@ internal partial class Module1
 		return CPropertyPage__OnKillActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe int aeal(CEnvInfoLocationPage* self)
+	internal static unsafe int CEnvInfoLocationPage__OnSetActive(CEnvInfoLocationPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -708,7 +708,7 @@ internal partial class Module1
 		return CEnvInfoPhysicalPage__GetBaseMessageMap();
 	}
 
-	internal static unsafe int aeay(CEnvInfoPhysicalPage* self)
+	internal static unsafe int CEnvInfoPhysicalPage__OnKillActive(CEnvInfoPhysicalPage* self)
 	{
 		// aeba is called twice, and only the second result decides whether the base-class handling
 		// runs.
@@ -720,7 +720,7 @@ internal partial class Module1
 		return CPropertyPage__OnKillActive((CPropertyPage*)self);
 	}
 
-	internal static unsafe int aebc(CEnvInfoPhysicalPage* self)
+	internal static unsafe int CEnvInfoPhysicalPage__OnSetActive(CEnvInfoPhysicalPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -763,13 +763,13 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void aeby(CEnvInfoSkyPage* self, int bEnable)
+	internal static unsafe void CEnvInfoSkyPage__EnableControls(CEnvInfoSkyPage* self, int bEnable)
 	{
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 4286), bEnable);
 		CWnd__EnableWindow(CWnd__GetDlgItem((CWnd*)self, 4287), bEnable);
 	}
 
-	internal static unsafe int aecb(CEnvInfoSkyPage* self)
+	internal static unsafe int CEnvInfoSkyPage__OnSetActive(CEnvInfoSkyPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -812,7 +812,7 @@ internal partial class Module1
 	/// Sets EnvTerrainFlag before aecv runs, so the flag is already 1 even if aecv fails and the
 	/// page refuses activation.
 	/// </summary>
-	internal static unsafe int aect(CEnvInfoTerrainPage* self)
+	internal static unsafe int CEnvInfoTerrainPage__OnKillActive(CEnvInfoTerrainPage* self)
 	{
 		CWnd__UpdateData((CWnd*)self, 1);
 		EnvTerrainFlag = 1;
@@ -823,7 +823,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static unsafe int aecx(CEnvInfoTerrainPage* self)
+	internal static unsafe int CEnvInfoTerrainPage__OnSetActive(CEnvInfoTerrainPage* self)
 	{
 		return CPropertyPage__OnSetActive((CPropertyPage*)self);
 	}
@@ -905,9 +905,9 @@ internal partial class Module1
 		CWnd__Default((CWnd*)self);
 	}
 
-	internal static unsafe int aehd(CFileOpen* self, int nIDCtl, tagCOMPAREITEMSTRUCT* lpCompareItemStruct)
+	internal static unsafe int CFileOpen__OnCompareItem(CFileOpen* self, int nIDCtl, tagCOMPAREITEMSTRUCT* lpCompareItemStruct)
 	{
-		return ajdv((CWnd*)self, nIDCtl, lpCompareItemStruct);
+		return CWnd__OnCompareItem((CWnd*)self, nIDCtl, lpCompareItemStruct);
 	}
 
 	internal static unsafe int aehg(CHVERSNTApp* self)
@@ -915,12 +915,12 @@ internal partial class Module1
 		return ajgn((CWinApp*)self);
 	}
 
-	internal static unsafe void aehq(CHversNtAbout* self)
+	internal static unsafe void CHversNtAbout__Destructor(CHversNtAbout* self)
 	{
-		aimt((CDialog*)self);
+		CDialog__Destructor((CDialog*)self);
 	}
 
-	internal static unsafe void aehr(CHversNtAbout* self, CDataExchange* pDX)
+	internal static unsafe void CHversNtAbout__DoDataExchange(CHversNtAbout* self, CDataExchange* pDX)
 	{
 	}
 
@@ -1000,7 +1000,7 @@ internal partial class Module1
 		return CHVERSNTDoc__GetBaseMessageMap();
 	}
 
-	internal static unsafe void aejf(CHVERSNTDoc* self, CArchive* ar)
+	internal static unsafe void CHVERSNTDoc__Serialize(CHVERSNTDoc* self, CArchive* ar)
 	{
 	}
 
@@ -1123,9 +1123,9 @@ internal partial class Module1
 		aetf(self, 0);
 	}
 
-	internal static unsafe void aetk(CViewerOptionsDlg* self)
+	internal static unsafe void CViewerOptionsDlg__Destructor(CViewerOptionsDlg* self)
 	{
-		aimt((CDialog*)self);
+		CDialog__Destructor((CDialog*)self);
 	}
 
 	internal static unsafe void aewi(CHVERSNTView* self, uint nChar, uint nRepCnt, uint nFlags)
@@ -1316,14 +1316,14 @@ internal partial class Module1
 		return CMainToolBar__GetBaseMessageMap();
 	}
 
-	internal static unsafe void afef(CReBar* self)
+	internal static unsafe void CReBar__Destructor(CReBar* self)
 	{
-		ajoa((CControlBar*)self);
+		CControlBar__Destructor((CControlBar*)self);
 	}
 
-	internal static unsafe void afeg(MyToolTipCtrl* self)
+	internal static unsafe void MyToolTipCtrl__Destructor(MyToolTipCtrl* self)
 	{
-		ajns((CToolTipCtrl*)self);
+		CToolTipCtrl__Destructor((CToolTipCtrl*)self);
 	}
 
 	internal static unsafe void afeo(CMainFrame* self)

@@ -17,7 +17,7 @@ internal partial class Module1
     /// OLE exception. Both MFC throw helpers raise an exception and do not return, so the second
     /// call runs only when the first branch was not taken.
     /// </summary>
-    internal static void xad(int hr)
+    internal static void AtlThrowImpl(int hr)
     {
         if (hr == -2147024882)
         {
@@ -47,16 +47,16 @@ internal partial class Module1
         CWnd__Default(self);
     }
 
-    internal static unsafe void xbq(CWnd* self, CDataExchange* pDX)
+    internal static unsafe void CWnd__DoDataExchange(CWnd* self, CDataExchange* pDX)
     {
     }
 
     /// <summary>
     /// The template ID is cut to 16 bits before it is forwarded to the wider overload.
     /// </summary>
-    internal static unsafe int xbt(CDialog* self, uint nIDTemplate, CWnd* pParentWnd)
+    internal static unsafe int CDialog__Create(CDialog* self, uint nIDTemplate, CWnd* pParentWnd)
     {
-        return xbt(self, (ulong)(ushort)nIDTemplate, pParentWnd);
+        return CDialog__Create(self, (ulong)(ushort)nIDTemplate, pParentWnd);
     }
 
     internal static unsafe AFX_MSGMAP* CBrakeDesignAirDiscBrake__GetThisMessageMap(CBrakeDesignAirDiscBrake* self)
@@ -95,7 +95,7 @@ internal partial class Module1
     /// <summary>
     /// CDialog__OnOK is reached only when xes returns nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
-    internal static unsafe void xer(CCopyObjectDlg* self)
+    internal static unsafe void CCopyObjectDlg__OnOK(CCopyObjectDlg* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (xes(self) != 0)
@@ -108,7 +108,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void xfb(CWnd* self, CWnd* pNewWnd)
+    internal static unsafe void CWnd__OnKillFocus(CWnd* self, CWnd* pNewWnd)
     {
         CWnd__Default(self);
     }
@@ -126,7 +126,7 @@ internal partial class Module1
     /// <summary>
     /// This always reports 1, whatever helpInfo holds.
     /// </summary>
-    internal static unsafe int xgk(DecimateTessellateDlg* self, tagHELPINFO* helpInfo)
+    internal static unsafe int DecimateTessellateDlg__OnHelpInfo(DecimateTessellateDlg* self, tagHELPINFO* helpInfo)
     {
         return 1;
     }
@@ -147,7 +147,7 @@ internal partial class Module1
     /// <summary>
     /// xhl runs before CDialog__OnCancel.
     /// </summary>
-    internal static unsafe void xhb(CExportVariablesDlg* self)
+    internal static unsafe void CExportVariablesDlg__OnCancel(CExportVariablesDlg* self)
     {
         xhl(self);
         CDialog__OnCancel((CDialog*)self);
@@ -240,7 +240,7 @@ internal partial class Module1
     /// <summary>
     /// The environment is reset before CDialog__OnCancel runs on the dialog.
     /// </summary>
-    internal static unsafe void xiv(CImageToolDlg* self)
+    internal static unsafe void CImageToolDlg__OnCancel(CImageToolDlg* self)
     {
         xiu(self);
         CDialog__OnCancel((CDialog*)self);
@@ -260,7 +260,7 @@ internal partial class Module1
     /// CWnd__UpdateData is run with 1 before the flag is tested, so the test sees the state left by that call.
     /// A nonzero OriginPageErrFlag returns 0 and skips CPropertyPage__OnKillActive.
     /// </summary>
-    internal static unsafe int xjn(COriginPage* self)
+    internal static unsafe int COriginPage__OnKillActive(COriginPage* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (OriginPageErrFlag != 0)
@@ -275,12 +275,12 @@ internal partial class Module1
         CWnd__Default((CWnd*)self);
     }
 
-    internal static unsafe void xkm(CEventObjArray* self)
+    internal static unsafe void CEventObjArray__Destructor(CEventObjArray* self)
     {
         xln((jo*)self);
     }
 
-    internal static unsafe void xkq(CEventObjectUseArray* self)
+    internal static unsafe void CEventObjectUseArray__Destructor(CEventObjectUseArray* self)
     {
         xlr((jp*)self);
     }
@@ -304,7 +304,7 @@ internal partial class Module1
     /// This follows the same order as the origin page. CWnd__UpdateData runs first, and a nonzero
     /// RotatePageErrFlag returns 0 without calling CPropertyPage__OnKillActive.
     /// </summary>
-    internal static unsafe int xmv(CRotatePage* self)
+    internal static unsafe int CRotatePage__OnKillActive(CRotatePage* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (RotatePageErrFlag != 0)
@@ -333,7 +333,7 @@ internal partial class Module1
     /// This follows the same order as the origin page. CWnd__UpdateData runs first, and a nonzero
     /// ScalePageErrFlag returns 0 without calling CPropertyPage__OnKillActive.
     /// </summary>
-    internal static unsafe int xno(CScalePage* self)
+    internal static unsafe int CScalePage__OnKillActive(CScalePage* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (ScalePageErrFlag != 0)
@@ -358,7 +358,7 @@ internal partial class Module1
         xog(self);
     }
 
-    internal static unsafe void xoh(CWnd* self, uint nState, CWnd* pWndOther, int bMinimized)
+    internal static unsafe void CWnd__OnActivate(CWnd* self, uint nState, CWnd* pWndOther, int bMinimized)
     {
         CWnd__Default(self);
     }
@@ -422,7 +422,7 @@ internal partial class Module1
         return (CWinFormsEventsHelper)gcHandle.Target;
     }
 
-    internal static unsafe void xrj(CSignalEditorStateInfo* self)
+    internal static unsafe void CSignalEditorStateInfo__Destructor(CSignalEditorStateInfo* self)
     {
         ailw((ATL.RefHandle*)self);
     }
@@ -532,7 +532,7 @@ internal partial class Module1
     /// <summary>
     /// Returns self after ailv, so the call can be chained.
     /// </summary>
-    internal static unsafe CSignalEditorStateInfo* xtw(CSignalEditorStateInfo* self)
+    internal static unsafe CSignalEditorStateInfo* CSignalEditorStateInfo__Construct(CSignalEditorStateInfo* self)
     {
         ailv((ATL.RefHandle*)self);
         return self;
@@ -543,7 +543,7 @@ internal partial class Module1
         return CTransformVehGeometryDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void xug(CTransformVehGeometryDlg* self)
+    internal static unsafe void CTransformVehGeometryDlg__OnCancel(CTransformVehGeometryDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -567,17 +567,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// CDialog__OnInitDialog runs before control 3010 is passed to CWnd__SetFocus. This returns 0, unlike zau and zvm, which
+    /// CDialog__OnInitDialog runs before control 3010 is passed to CWnd__SetFocus. This returns 0, unlike CSIVehCGDlg__OnInitDialog and CTireInfoSaveAs__OnInitDialog, which
     /// return 1.
     /// </summary>
-    internal static unsafe int xvq(CHuEllipNameDlg* self)
+    internal static unsafe int CHuEllipNameDlg__OnInitDialog(CHuEllipNameDlg* self)
     {
         CDialog__OnInitDialog((CDialog*)self);
         CWnd__SetFocus(CWnd__GetDlgItem((CWnd*)self, 3010));
         return 0;
     }
 
-    internal static unsafe CHuGebod* xvt(CHuGebod* self)
+    internal static unsafe CHuGebod* CHuGebod__Construct(CHuGebod* self)
     {
         return self;
     }
@@ -686,7 +686,7 @@ internal partial class Module1
         return HuMaterialPropertiesDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void ycy(CHumCGDlg* self, CDataExchange* pDX)
+    internal static unsafe void CHumCGDlg__DoDataExchange(CHumCGDlg* self, CDataExchange* pDX)
     {
     }
 
@@ -695,12 +695,12 @@ internal partial class Module1
         return CHumCGDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void ydb(CHumCGDlg* self)
+    internal static unsafe void CHumCGDlg__OnOK(CHumCGDlg* self)
     {
         CDialog__OnOK((CDialog*)self);
     }
 
-    internal static unsafe void ydg(CHumCGDlg* self)
+    internal static unsafe void CHumCGDlg__OnCancel(CHumCGDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -710,7 +710,7 @@ internal partial class Module1
         return C2DBrakeAssemblyDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void ydw(C2DBrakeAssemblyDlg* self)
+    internal static unsafe void C2DBrakeAssemblyDlg__OnCancel(C2DBrakeAssemblyDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -761,7 +761,7 @@ internal partial class Module1
         return C2DSteeringSystemDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void yht(C2DSteeringSystemDlg* self)
+    internal static unsafe void C2DSteeringSystemDlg__OnCancel(C2DSteeringSystemDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -775,14 +775,14 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void yik(C2DTireDataDlg* self)
+    internal static unsafe void C2DTireDataDlg__OnCancel(C2DTireDataDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe void yio(CABSDesignerDlg* self)
+    internal static unsafe void CABSDesignerDlg__Destructor(CABSDesignerDlg* self)
     {
-        aimt((CDialog*)self);
+        CDialog__Destructor((CDialog*)self);
     }
 
     internal static unsafe AFX_MSGMAP* CABSDesignerDlg__GetThisMessageMap(CABSDesignerDlg* self)
@@ -850,7 +850,7 @@ internal partial class Module1
         return CBrakeAssemblyDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void you(CBrakeAssemblyDlg* self)
+    internal static unsafe void CBrakeAssemblyDlg__OnCancel(CBrakeAssemblyDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -999,17 +999,17 @@ internal partial class Module1
         return CSIVehCGDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void zap(CSIVehCGDlg* self)
+    internal static unsafe void CSIVehCGDlg__OnOK(CSIVehCGDlg* self)
     {
         CDialog__OnOK((CDialog*)self);
     }
 
-    internal static unsafe void zas(CSIVehCGDlg* self)
+    internal static unsafe void CSIVehCGDlg__OnCancel(CSIVehCGDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
 
-    internal static unsafe int zau(CSIVehCGDlg* self)
+    internal static unsafe int CSIVehCGDlg__OnInitDialog(CSIVehCGDlg* self)
     {
         CDialog__OnInitDialog((CDialog*)self);
         return 1;
@@ -1034,7 +1034,7 @@ internal partial class Module1
         return CDeleteFromComboDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void zcf(CDeleteFromComboDlg* self)
+    internal static unsafe void CDeleteFromComboDlg__OnOK(CDeleteFromComboDlg* self)
     {
         CDialog__OnOK((CDialog*)self);
     }
@@ -1079,7 +1079,7 @@ internal partial class Module1
     /// <summary>
     /// CDialog__OnOK runs only when zge reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
-    internal static unsafe void zgc(CFyVsCamberAngleDlg* self)
+    internal static unsafe void CFyVsCamberAngleDlg__OnOK(CFyVsCamberAngleDlg* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (zge(self) != 0)
@@ -1100,7 +1100,7 @@ internal partial class Module1
     /// <summary>
     /// CDialog__OnOK runs only when zhl reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
-    internal static unsafe void zho(CFyVsSlipAngleDlg* self)
+    internal static unsafe void CFyVsSlipAngleDlg__OnOK(CFyVsSlipAngleDlg* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (zhl(self) != 0)
@@ -1183,7 +1183,7 @@ internal partial class Module1
     /// <summary>
     /// CDialog__OnOK runs only when zkw reports nonzero, after CWnd__UpdateData has run with 1.
     /// </summary>
-    internal static unsafe void zky(CLiningFrictionProperties* self)
+    internal static unsafe void CLiningFrictionProperties__OnOK(CLiningFrictionProperties* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         if (zkw(self) != 0)
@@ -1261,7 +1261,7 @@ internal partial class Module1
         return CTireInfoSaveAs__GetBaseMessageMap();
     }
 
-    internal static unsafe int zvm(CTireInfoSaveAs* self)
+    internal static unsafe int CTireInfoSaveAs__OnInitDialog(CTireInfoSaveAs* self)
     {
         CDialog__OnInitDialog((CDialog*)self);
         return 1;
@@ -1282,7 +1282,7 @@ internal partial class Module1
         return CVe3DStiffnessDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void zxv(CVe3DStiffnessDlg* self)
+    internal static unsafe void CVe3DStiffnessDlg__OnCancel(CVe3DStiffnessDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -1300,10 +1300,10 @@ internal partial class Module1
     /// Only the low 16 bits of the resource ID are kept. The same truncated value is used both to
     /// find the resource module and to load the menu.
     /// </summary>
-    internal static unsafe int zzr(CMenu* self, uint nIDResource)
+    internal static unsafe int CMenu__LoadMenu(CMenu* self, uint nIDResource)
     {
         long resourceId = (ushort)nIDResource;
-        return aitx(self, LoadMenuW(AfxFindResourceHandle(resourceId, 4L), resourceId));
+        return CMenu__Attach(self, LoadMenuW(AfxFindResourceHandle(resourceId, 4L), resourceId));
     }
 
     internal static unsafe AFX_MSGMAP* CVehCGDlg__GetThisMessageMap(CVehCGDlg* self)
@@ -1311,12 +1311,12 @@ internal partial class Module1
         return CVehCGDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void aaab(CVehCGDlg* self)
+    internal static unsafe void CVehCGDlg__OnOK(CVehCGDlg* self)
     {
         CDialog__OnOK((CDialog*)self);
     }
 
-    internal static unsafe void aaal(CVehCGDlg* self)
+    internal static unsafe void CVehCGDlg__OnCancel(CVehCGDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -1342,7 +1342,7 @@ internal partial class Module1
     /// <summary>
     /// CWnd__UpdateData runs with 1 before CDialog__OnOK.
     /// </summary>
-    internal static unsafe void aadt(CVehicleContactNameDlg* self)
+    internal static unsafe void CVehicleContactNameDlg__OnOK(CVehicleContactNameDlg* self)
     {
         CWnd__UpdateData((CWnd*)self, 1);
         CDialog__OnOK((CDialog*)self);
@@ -1568,7 +1568,7 @@ internal partial class Module1
         return CVeMaterialPropertiesDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe void aaud(CVeMaterialPropertiesDlg* self)
+    internal static unsafe void CVeMaterialPropertiesDlg__OnCancel(CVeMaterialPropertiesDlg* self)
     {
         CDialog__OnCancel((CDialog*)self);
     }
@@ -1578,7 +1578,7 @@ internal partial class Module1
         return CVeSaveAsDlg__GetBaseMessageMap();
     }
 
-    internal static unsafe int aavb(CVeSaveAsDlg* self)
+    internal static unsafe int CVeSaveAsDlg__OnInitDialog(CVeSaveAsDlg* self)
     {
         CDialog__OnInitDialog((CDialog*)self);
         return 1;
