@@ -76,7 +76,7 @@ internal partial class Module1
     /// <summary>
     /// std::_Xbad_alloc: an allocation that cannot be made raises bad_alloc.
     /// </summary>
-    internal static void ainf()
+    internal static void _Xbad_alloc()
     {
         throw new OutOfMemoryException();
     }

@@ -24,12 +24,12 @@ public unsafe class NumericTests
     [Fact]
     public void IntegerPowers()
     {
-        Assert.Equal(243.0, Module1.xho(3.0, 5));
-        Assert.Equal(0.25, Module1.xho(2.0, -2));
-        Assert.Equal(1.0, Module1.xho(7.5, 0));
-        Assert.Equal(243f, Module1.xwq(3f, 5));
-        Assert.Equal(0.25f, Module1.xwq(2f, -2));
-        Assert.Equal(1f, Module1.xwq(7.5f, 0));
+        Assert.Equal(243.0, Module1._Pow_int(3.0, 5));
+        Assert.Equal(0.25, Module1._Pow_int(2.0, -2));
+        Assert.Equal(1.0, Module1._Pow_int(7.5, 0));
+        Assert.Equal(243f, Module1._Pow_int(3f, 5));
+        Assert.Equal(0.25f, Module1._Pow_int(2f, -2));
+        Assert.Equal(1f, Module1._Pow_int(7.5f, 0));
     }
 
     [Fact]
@@ -83,8 +83,8 @@ public unsafe class NumericTests
     [Fact]
     public void AnglesWrap()
     {
-        Assert.Equal((float)(2 * Math.PI - 1), Module1.abok(-1f), 4);
-        Assert.Equal((float)(7 - 2 * Math.PI), Module1.abok(7f), 4);
+        Assert.Equal((float)(2 * Math.PI - 1), Module1.WrapAngle(-1f), 4);
+        Assert.Equal((float)(7 - 2 * Math.PI), Module1.WrapAngle(7f), 4);
         Assert.Equal(-0.2832f, Module1.EquivalentAngle(6f, 0f), 3);
         Assert.Equal(0f, Module1.EquivalentAngle(1e21f, 0f));
         Assert.Equal(0.7168f, Module1.equivalentAngle(7f, 0f), 3);
@@ -121,11 +121,11 @@ public unsafe class NumericTests
     [Fact]
     public void PathLinesCross()
     {
-        var crossing = Module1.aboh(At(0, 0), At(1, 0), At(5, -1), At(0, 1));
+        var crossing = Module1.PathIntersection(At(0, 0), At(1, 0), At(5, -1), At(0, 1));
         Assert.Equal(5f, crossing.x, 4);
         Assert.Equal(0f, crossing.y, 4);
 
-        var parallel = Module1.aboh(At(0, 0), At(1, 0), At(5, -1), At(1, 0));
+        var parallel = Module1.PathIntersection(At(0, 0), At(1, 0), At(5, -1), At(1, 0));
         Assert.Equal(10000f, parallel.x);
         Assert.Equal(0f, parallel.y);
     }
@@ -199,11 +199,11 @@ public unsafe class NumericTests
         Assert.Equal(new[] { 72, 8 }, new[] { Module1.acco(tree, 0), Module1.acco(tree, 1) });
         Assert.Equal(-1, Module1.abgp(tree, 0));
 
-        Assert.Equal(201, Module1.acdz(null, (AxlePosition)1, (SidePosition)1));
-        Assert.Equal(301, Module1.acea(null, (AxlePosition)1, (SidePosition)1, (CaVeOutputTrackSetup.DualPosition)1));
+        Assert.Equal(201, Module1.CaVeOutputTrackNode__WheelOffset(null, (AxlePosition)1, (SidePosition)1));
+        Assert.Equal(301, Module1.CaVeOutputTrackNode__DualWheelOffset(null, (AxlePosition)1, (SidePosition)1, (CaVeOutputTrackSetup.DualPosition)1));
         Assert.Equal(1, Module1.isOfType(0x72345678, 0x02345000));
         Assert.Equal(0, Module1.isOfType(0x72345678, 0x02345678));
-        Assert.Equal(30.0, Module1.acjo(1, 0, 2, 0, 3, 0, 4, 0));
+        Assert.Equal(30.0, Module1.SumOfSquaredDifferences(1, 0, 2, 0, 3, 0, 4, 0));
 
         short value = (short)(Module1.mxr + 1);
         Assert.True(Module1.adau(null, &value));
@@ -245,9 +245,9 @@ public unsafe class NumericTests
     [Fact]
     public void NodeAllocation()
     {
-        Assert.True(Module1.adcc(0, null) == null);
-        Assert.True(Module1.adcc(2, null) != null);
-        Assert.Throws<OutOfMemoryException>(() => Module1.adcc(384307168202282326UL, null));
+        Assert.True(Module1._Allocate(0, null) == null);
+        Assert.True(Module1._Allocate(2, null) != null);
+        Assert.Throws<OutOfMemoryException>(() => Module1._Allocate(384307168202282326UL, null));
     }
 
     [Fact]

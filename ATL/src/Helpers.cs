@@ -5,7 +5,7 @@ internal partial class Module1
     /// <summary>
     /// The normal of v: v turned a quarter turn anticlockwise.
     /// </summary>
-    internal static PathCoord abog(PathCoord v)
+    internal static PathCoord PathNormal(PathCoord v)
     {
         return new PathCoord { x = -v.y, y = v.x };
     }
@@ -13,7 +13,7 @@ internal partial class Module1
     /// <summary>
     /// The dot product of a and b.
     /// </summary>
-    internal static float abof(PathCoord a, PathCoord b)
+    internal static float PathDot(PathCoord a, PathCoord b)
     {
         return a.x * b.x + a.y * b.y;
     }
@@ -21,7 +21,7 @@ internal partial class Module1
     /// <summary>
     /// The difference a - b.
     /// </summary>
-    internal static PathCoord abod(PathCoord a, PathCoord b)
+    internal static PathCoord PathDifference(PathCoord a, PathCoord b)
     {
         return new PathCoord { x = a.x - b.x, y = a.y - b.y };
     }
@@ -29,7 +29,7 @@ internal partial class Module1
     /// <summary>
     /// The point p + t*v.
     /// </summary>
-    internal static PathCoord aboe(PathCoord p, float t, PathCoord v)
+    internal static PathCoord PathPointAt(PathCoord p, float t, PathCoord v)
     {
         return new PathCoord { x = p.x + t * v.x, y = p.y + t * v.y };
     }

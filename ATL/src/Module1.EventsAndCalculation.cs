@@ -294,25 +294,25 @@ internal partial class Module1
 	/// When the lines are close to parallel (|denominator| &lt;= 1e-4), it steps 10000 along v1
 	/// instead of failing.
 	/// </summary>
-	internal static PathCoord aboh(PathCoord p1, PathCoord v1, PathCoord p2, PathCoord v2)
+	internal static PathCoord PathIntersection(PathCoord p1, PathCoord v1, PathCoord p2, PathCoord v2)
 	{
-		var normal = abog(v2);
-		var denominator = abof(v1, normal);
-		var numerator = abof(abod(p2, p1), normal);
+		var normal = PathNormal(v2);
+		var denominator = PathDot(v1, normal);
+		var numerator = PathDot(PathDifference(p2, p1), normal);
 		var distance = 10000f;
 		if (Math.Abs(denominator) > 0.0001f)
 		{
 			distance = (float)((double)numerator / denominator);
 		}
 
-		return aboe(p1, distance, v1);
+		return PathPointAt(p1, distance, v1);
 	}
 
 	/// <summary>
 	/// Wraps an angle into [0, 2pi] by whole turns. Each pass moves one turn, so a huge input loops
 	/// many times. NaN falls through unchanged, and an infinite input never ends.
 	/// </summary>
-	internal static float abok(float alpha)
+	internal static float WrapAngle(float alpha)
 	{
 		var angle = alpha;
 		if (alpha < 0f)
@@ -545,14 +545,14 @@ internal partial class Module1
 		CObList__AddTail((CObList*)self, (CObject*)data);
 	}
 
-	internal static unsafe int acdz(CaVeOutputTrackNode* self, AxlePosition axle, SidePosition side)
+	internal static unsafe int CaVeOutputTrackNode__WheelOffset(CaVeOutputTrackNode* self, AxlePosition axle, SidePosition side)
 	{
 		// Flat offset for one wheel slot. Each axle holds two sides, and each slot is 67 units
 		// wide.
 		return ((int)axle * 2 + (int)side) * 67;
 	}
 
-	internal static unsafe int acea(CaVeOutputTrackNode* self, AxlePosition axle, SidePosition side, CaVeOutputTrackSetup.DualPosition dual)
+	internal static unsafe int CaVeOutputTrackNode__DualWheelOffset(CaVeOutputTrackNode* self, AxlePosition axle, SidePosition side, CaVeOutputTrackSetup.DualPosition dual)
 	{
 		// Same idea with dual positions inside each side. The stride is 43, and the slots are
 		// ordered axle, then side, then dual.
@@ -723,7 +723,7 @@ internal partial class Module1
 		*mass_redn_factor = (float)(gyration / ((double)arm * (double)arm + gyration));
 	}
 
-	internal static double acjo(double v1, double t1, double v2, double t2, double v3, double t3, double v4, double t4)
+	internal static double SumOfSquaredDifferences(double v1, double t1, double v2, double t2, double v3, double t3, double v4, double t4)
 	{
 		var diff1 = v1 - t1;
 		var diff2 = v2 - t2;
@@ -1253,9 +1253,9 @@ internal partial class Module1
 	/// <summary>
 	/// Allocates room for _Count nodes of 48 bytes each. Zero returns null without allocating. The
 	/// bound stops _Count * 48 from overflowing 64 bits. Both an overflow and a failed allocation
-	/// call ainf before returning null.
+	/// call _Xbad_alloc before returning null.
 	/// </summary>
-	internal static unsafe std.qp* adcc(ulong _Count, std.qp* __unnamed001)
+	internal static unsafe std.qp* _Allocate(ulong _Count, std.qp* __unnamed001)
 	{
 		void* result = null;
 		if (_Count != 0UL)
@@ -1264,14 +1264,14 @@ internal partial class Module1
 			// in 64 bits.
 			if (_Count > 384307168202282325UL)
 			{
-				ainf();
+				_Xbad_alloc();
 				return null;
 			}
 
 			result = @new(_Count * 48);
 			if (result == null)
 			{
-				ainf();
+				_Xbad_alloc();
 				return null;
 			}
 		}

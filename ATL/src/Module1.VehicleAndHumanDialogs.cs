@@ -163,7 +163,7 @@ internal partial class Module1
     /// multiplications. A negative _Y gives the reciprocal of the positive power, and _Y of 0 gives
     /// 1.0.
     /// </summary>
-    internal static double xho(double _X, int _Y)
+    internal static double _Pow_int(double _X, int _Y)
     {
         uint exponent;
         if (_Y >= 0)
@@ -587,10 +587,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This is the float counterpart of xho. Each product and square is formed in double and then
+    /// This is the float counterpart of _Pow_int. Each product and square is formed in double and then
     /// rounded back to float, so rounding happens at every step rather than only once at the end.
     /// </summary>
-    internal static float xwq(float _X, int _Y)
+    internal static float _Pow_int(float _X, int _Y)
     {
         uint exponent;
         if (_Y >= 0)
