@@ -47,7 +47,7 @@ internal class ThisModule
 /// <summary>
 /// A load failure whose cleanup failed too: it keeps both errors.
 /// </summary>
-internal class ModuleLoadExceptionHandlerException : aa.ModuleLoadException
+internal class ModuleLoadExceptionHandlerException : CrtImplementationDetails.ModuleLoadException
 {
     public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
     {
@@ -109,28 +109,28 @@ internal unsafe partial class Module1
     internal static __enative_startup_state __native_startup_state;
 
     /// <summary>
-    /// wyi: the module is initialised; wyg: its per-process part is; wyj and wyn: its native part
-    /// is, and was started by the module itself; wyk counts the loads.
+    /// Whether the module, its per-process part and its native part are initialised, and whether
+    /// the module started its native part itself; AllDomainsCount counts the loads.
     /// </summary>
-    internal static bool wyi;
+    internal static bool Initialized;
 
-    internal static bool wyg;
+    internal static bool InitializedPerProcess;
 
-    internal static bool wyj;
+    internal static bool InitializedNative;
 
-    internal static bool wyn;
+    internal static bool InitializedNativeFromCCTOR;
 
-    internal static int wyk;
+    internal static int AllDomainsCount;
 
     /// <summary>
     /// Start and end (both encoded) and capacity of the exit list made by _initatexit_m. Its
     /// entries are encoded function pointers.
     /// </summary>
-    internal static void** wyv;
+    internal static void** __onexitbegin_m;
 
-    internal static void** wyw;
+    internal static void** __onexitend_m;
 
-    internal static ulong wyu;
+    internal static ulong __exit_list_size;
 
     private static readonly ulong PointerCookie = (ulong)new Random().Next(1, int.MaxValue) << 4;
 
@@ -148,12 +148,12 @@ internal unsafe partial class Module1
     /// Whether the module has per-process and native parts: the exit list is per-process, and
     /// nothing here is native.
     /// </summary>
-    internal static bool aijo()
+    internal static bool HasPerProcess()
     {
         return true;
     }
 
-    internal static bool aijp()
+    internal static bool HasNative()
     {
         return false;
     }
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
     /// Runs the module's start-up in the default app domain. .NET gives no handle on the default
     /// domain from another one, so from there this fails.
     /// </summary>
-    internal static void aijs()
+    internal static void InitializeDefaultDomain()
     {
         throw new NotSupportedException("The default app domain cannot be reached from app domain " + AppDomain.CurrentDomain.FriendlyName + ".");
     }
@@ -171,38 +171,38 @@ internal unsafe partial class Module1
     /// Initialises the module: the default domain first when loaded into another one, then the
     /// exit lists, then the unload registration.
     /// </summary>
-    internal static void aikg(LanguageSupport* a)
+    internal static void LanguageSupport__Initialize(LanguageSupport* a)
     {
         if (!AppDomain.CurrentDomain.IsDefaultAppDomain())
         {
             FailDefaultAppDomainInit(a);
         }
-        wyi = true;
-        wyg = _initatexit_m() != 0;
+        Initialized = true;
+        InitializedPerProcess = _initatexit_m() != 0;
         _initatexit_app_domain();
         RegisterUnloadEvents(a);
         UnloadRegistered = 1;
     }
 
     /// <summary>
-    /// Finishes what aikg started, once the last load has gone: the per-process exit list runs.
+    /// Finishes what LanguageSupport__Initialize started, once the last load has gone: the per-process exit list runs.
     /// </summary>
-    internal static void aikj()
+    internal static void UninitializeDefaultDomain()
     {
         RunExitCallbacks(null);
     }
 
-    internal static void aikv(object value)
+    internal static void AllocateManagedHandle(object value)
     {
         ManagedHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static object aikw()
+    internal static object GetManagedHandleTarget()
     {
         return ManagedHandle == null ? null : GCHandle.FromIntPtr((IntPtr)ManagedHandle).Target;
     }
 
-    internal static void aikx()
+    internal static void FreeManagedHandle()
     {
         GCHandle.FromIntPtr((IntPtr)ManagedHandle).Free();
         ManagedHandle = null;
@@ -216,18 +216,18 @@ internal unsafe partial class Module1
         EnterLock();
         try
         {
-            var begin = (void**)DecodePointer(wyv);
-            var end = (void**)DecodePointer(wyw);
-            if ((ulong)(end - begin) == wyu)
+            var begin = (void**)DecodePointer(__onexitbegin_m);
+            var end = (void**)DecodePointer(__onexitend_m);
+            if ((ulong)(end - begin) == __exit_list_size)
             {
-                var grown = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(wyu * 2 * (ulong)sizeof(void*))).ToPointer();
+                var grown = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(__exit_list_size * 2 * (ulong)sizeof(void*))).ToPointer();
                 end = grown + (end - begin);
                 begin = grown;
-                wyu *= 2;
-                wyv = (void**)EncodePointer(begin);
+                __exit_list_size *= 2;
+                __onexitbegin_m = (void**)EncodePointer(begin);
             }
             *end = EncodePointer(function);
-            wyw = (void**)EncodePointer(end + 1);
+            __onexitend_m = (void**)EncodePointer(end + 1);
         }
         finally
         {
@@ -237,7 +237,7 @@ internal unsafe partial class Module1
 
     internal static void _exit_callback()
     {
-        RunExitList(wyv, ref wyw);
+        RunExitList(__onexitbegin_m, ref __onexitend_m);
     }
 
     internal static void _app_exit_callback()

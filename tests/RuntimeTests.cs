@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using aa;
+using CrtImplementationDetails;
 using Xunit;
 
 public unsafe class RuntimeTests
@@ -33,7 +33,7 @@ public unsafe class RuntimeTests
     /// </summary>
     private static void Main()
     {
-        Console.WriteLine(Module1.GetInitializedFlag() + " " + Module1.wyk + " " + Module1.UnloadRegistered);
+        Console.WriteLine(Module1.GetInitializedFlag() + " " + Module1.AllDomainsCount + " " + Module1.UnloadRegistered);
         Module1._atexit_m(&AtExitFirst);
         Module1._atexit_m(&AtExitSecond);
     }
@@ -117,21 +117,21 @@ public unsafe class RuntimeTests
         Ran.Clear();
         Module1._atexit_m(&First);
         Module1.ResetExitCallbackFlag();
-        Module1.wyk = 1;
+        Module1.AllDomainsCount = 1;
 
         Module1.ResetUnloadRegistered();
         Module1.OnUnloadEvent(null, EventArgs.Empty);
-        Assert.Equal(1, Module1.wyk);
+        Assert.Equal(1, Module1.AllDomainsCount);
 
         Module1.UnloadRegistered = 1;
         Module1.OnUnloadEvent(null, EventArgs.Empty);
         Module1.OnUnloadEvent(null, EventArgs.Empty);
-        Assert.Equal(0, Module1.wyk);
+        Assert.Equal(0, Module1.AllDomainsCount);
         Assert.Equal(new[] { "first" }, Ran);
 
         Module1.ResetExitCallbackFlag();
         Module1.OnUnloadEvent(null, EventArgs.Empty);
-        Assert.Equal(-1, Module1.wyk);
+        Assert.Equal(-1, Module1.AllDomainsCount);
     }
 
     [Fact]
@@ -151,9 +151,9 @@ public unsafe class RuntimeTests
     public void LockLivesWhileCounted()
     {
         Module1.EnsureManagedHandle();
-        object lockObject = Module1.aikw();
+        object lockObject = Module1.GetManagedHandleTarget();
         Module1.EnsureManagedHandle();
-        Assert.Same(lockObject, Module1.aikw());
+        Assert.Same(lockObject, Module1.GetManagedHandleTarget());
         Assert.True(Module1.TryEnterLock());
         Assert.True(Module1.TryExitLock());
 

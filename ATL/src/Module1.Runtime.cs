@@ -12,7 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Microsoft.VisualC;
-using aa;
+using CrtImplementationDetails;
 
 internal unsafe partial class Module1
 {
@@ -372,14 +372,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsNativeShutdown()
     {
-        bool flag = (Module1.aijo() && !Module1.wyg) || (Module1.aijp() && !Module1.wyj && Module1.__native_startup_state == default(__enative_startup_state));
+        bool flag = (Module1.HasPerProcess() && !Module1.InitializedPerProcess) || (Module1.HasNative() && !Module1.InitializedNative && Module1.__native_startup_state == default(__enative_startup_state));
         return flag;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool GetInitializedFlag()
     {
-        return Module1.wyi;
+        return Module1.Initialized;
     }
 
     /// <summary>
@@ -426,10 +426,10 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static unsafe void FailDefaultAppDomainInit(LanguageSupport* a)
     {
-        // The message is stored before aijs runs, so a caller reading the slot after a throw sees
-        // this stage.
+        // The message is stored before InitializeDefaultDomain runs, so a caller reading the slot
+        // after a throw sees this stage.
         Module1.SetHandleTarget((vc*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        Module1.aijs();
+        Module1.InitializeDefaultDomain();
     }
 
     [DebuggerStepThrough]
@@ -451,17 +451,18 @@ internal unsafe partial class Module1
     internal static unsafe int RunExitCallbacks(void* cookie)
     {
         // The exit callback runs before any flag is cleared. _cexit and the startup state reset
-        // happen only when wyn is set, while wyj is cleared on every path.
+        // happen only when InitializedNativeFromCCTOR is set, while InitializedNative is cleared on
+        // every path.
         Module1._exit_callback();
-        Module1.wyg = false;
-        bool flag = Module1.wyn;
+        Module1.InitializedPerProcess = false;
+        bool flag = Module1.InitializedNativeFromCCTOR;
         if (flag)
         {
             Module1._cexit();
             Module1.__native_startup_state = default(__enative_startup_state);
-            Module1.wyn = false;
+            Module1.InitializedNativeFromCCTOR = false;
         }
-        Module1.wyj = false;
+        Module1.InitializedNative = false;
         return 0;
     }
 
@@ -476,14 +477,15 @@ internal unsafe partial class Module1
         bool flag = Module1.UnloadRegistered != 0 && Interlocked.Exchange(ref Module1.ExitCallbackFlag, 1) == 0;
         if (flag)
         {
-            // Module1.wyk is decremented before the exit callback runs. aikj runs after the
-            // callback, and only when this call took the counter to zero.
-            bool flag2 = Interlocked.Decrement(ref Module1.wyk) == 0;
+            // Module1.AllDomainsCount is decremented before the exit callback runs.
+            // UninitializeDefaultDomain runs after the callback, and only when this call took the
+            // counter to zero.
+            bool flag2 = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
             Module1.RunAppExitCallback();
             bool flag3 = flag2;
             if (flag3)
             {
-                Module1.aikj();
+                Module1.UninitializeDefaultDomain();
             }
         }
     }
@@ -497,12 +499,12 @@ internal unsafe partial class Module1
         // nested exception, so the first one is not lost.
         try
         {
-            bool flag = Interlocked.Decrement(ref Module1.wyk) == 0;
+            bool flag = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
             Module1.RunAppExitCallback();
             bool flag2 = flag;
             if (flag2)
             {
-                Module1.aikj();
+                Module1.UninitializeDefaultDomain();
             }
         }
         catch (Exception nestedException)
@@ -545,10 +547,10 @@ internal unsafe partial class Module1
                 // Incrementing inside the finally block of an empty try means a thread abort
                 // cannot fall between the increment and flag = true. The catch relies on flag to
                 // undo the count only when it was actually taken.
-                Interlocked.Increment(ref Module1.wyk);
+                Interlocked.Increment(ref Module1.AllDomainsCount);
                 flag = true;
             }
-            Module1.aikg(a);
+            Module1.LanguageSupport__Initialize(a);
         }
         catch (Exception innerException)
         {
@@ -631,7 +633,7 @@ internal unsafe partial class Module1
     internal static unsafe void SetManagedHandleValue(object value)
     {
         Module1.ManagedHandle = null;
-        Module1.aikv(value);
+        Module1.AllocateManagedHandle(value);
     }
 
     [SecuritySafeCritical]
@@ -639,7 +641,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasManagedHandle()
     {
-        int num = (Module1.aikw() != null) ? 1 : 0;
+        int num = (Module1.GetManagedHandleTarget() != null) ? 1 : 0;
         return (byte)num != 0;
     }
 
@@ -662,13 +664,13 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static void DecrementRefCount()
     {
-        // aikx runs when the count returns to zero, which balances the creation in
+        // FreeManagedHandle runs when the count returns to zero, which balances the creation in
         // EnsureManagedHandle.
         Module1.ReferenceCount--;
         bool flag = Module1.ReferenceCount == 0;
         if (flag)
         {
-            Module1.aikx();
+            Module1.FreeManagedHandle();
         }
     }
 
@@ -676,14 +678,14 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static void EnterLock()
     {
-        Monitor.Enter(Module1.aikw());
+        Monitor.Enter(Module1.GetManagedHandleTarget());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitLock()
     {
-        Monitor.Exit(Module1.aikw());
+        Monitor.Exit(Module1.GetManagedHandleTarget());
     }
 
     [SecurityCritical]
@@ -750,9 +752,9 @@ internal unsafe partial class Module1
             IntPtr intPtr = Marshal.AllocHGlobal((IntPtr)256L);
             // The stored pointer is encoded by EncodePointer and must be decoded before it is
             // dereferenced.
-            Module1.wyv = (void**)Module1.EncodePointer(intPtr.ToPointer());
-            Module1.wyw = Module1.wyv;
-            Module1.wyu = 32UL;
+            Module1.__onexitbegin_m = (void**)Module1.EncodePointer(intPtr.ToPointer());
+            Module1.__onexitend_m = Module1.__onexitbegin_m;
+            Module1.__exit_list_size = 32UL;
             result = 1;
         }
         return result;
@@ -1158,7 +1160,7 @@ internal struct VAK_n_Info
     }
 }
 
-namespace aa
+namespace CrtImplementationDetails
 {
     [Serializable]
     internal class ModuleLoadException : Exception
