@@ -185,7 +185,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Finishes what LanguageSupport__Initialize started, once the last load has gone: the per-process exit list runs.
+    /// Finishes what LanguageSupport__Initialize started, once the last load has gone: the
+    /// per-process exit list runs.
     /// </summary>
     internal static void UninitializeDefaultDomain()
     {

@@ -778,8 +778,8 @@ internal partial class Module1
 
 	internal static unsafe int CDriverControlsSheet__OnCreate(CDriverControlsSheet* self, tagCREATESTRUCTA* lpCreateStruct)
 	{
-		// Gives -1 when CWnd__Default returns -1 and 0 otherwise, since ~(-1) is 0. This follows the
-		// creation-handler rule that -1 aborts.
+		// Gives -1 when CWnd__Default returns -1 and 0 otherwise, since ~(-1) is 0. This follows
+		// the creation-handler rule that -1 aborts.
 		var status = -1;
 		if ((int)CWnd__Default((CWnd*)self) != -1)
 		{

@@ -93,7 +93,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// CDialog__OnOK is reached only when xes returns nonzero, after CWnd__UpdateData has run with 1.
+    /// CDialog__OnOK is reached only when xes returns nonzero, after CWnd__UpdateData has run with
+    /// 1.
     /// </summary>
     internal static unsafe void CCopyObjectDlg__OnOK(CCopyObjectDlg* self)
     {
@@ -257,8 +258,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// CWnd__UpdateData is run with 1 before the flag is tested, so the test sees the state left by that call.
-    /// A nonzero OriginPageErrFlag returns 0 and skips CPropertyPage__OnKillActive.
+    /// CWnd__UpdateData is run with 1 before the flag is tested, so the test sees the state left by
+    /// that call. A nonzero OriginPageErrFlag returns 0 and skips CPropertyPage__OnKillActive.
     /// </summary>
     internal static unsafe int COriginPage__OnKillActive(COriginPage* self)
     {
@@ -567,8 +568,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// CDialog__OnInitDialog runs before control 3010 is passed to CWnd__SetFocus. This returns 0, unlike CSIVehCGDlg__OnInitDialog and CTireInfoSaveAs__OnInitDialog, which
-    /// return 1.
+    /// CDialog__OnInitDialog runs before control 3010 is passed to CWnd__SetFocus. This returns 0,
+    /// unlike CSIVehCGDlg__OnInitDialog and CTireInfoSaveAs__OnInitDialog, which return 1.
     /// </summary>
     internal static unsafe int CHuEllipNameDlg__OnInitDialog(CHuEllipNameDlg* self)
     {
@@ -587,8 +588,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This is the float counterpart of _Pow_int. Each product and square is formed in double and then
-    /// rounded back to float, so rounding happens at every step rather than only once at the end.
+    /// This is the float counterpart of _Pow_int. Each product and square is formed in double and
+    /// then rounded back to float, so rounding happens at every step rather than only once at the
+    /// end.
     /// </summary>
     internal static float _Pow_int(float _X, int _Y)
     {
@@ -1375,7 +1377,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Each wizard handler runs CWnd__UpdateData with 1 before aang, so aang sees the state left by CWnd__UpdateData.
+    /// Each wizard handler runs CWnd__UpdateData with 1 before aang, so aang sees the state left by
+    /// CWnd__UpdateData.
     /// </summary>
     internal static unsafe void aamy(CVehWiz2AxleDlg* self)
     {
