@@ -40,11 +40,11 @@ internal partial class Module1
 
     internal static unsafe sbyte* HVEAutoSaveExt;
 
-    internal static int rja;
+    internal static int IntegerIntervalEngine__classTypeId;
 
-    internal static unsafe SoFieldData* rjh;
+    internal static unsafe SoFieldData* IntegerIntervalEngine__fieldData;
 
-    internal static unsafe SoEngineOutputData* riw;
+    internal static unsafe SoEngineOutputData* IntegerIntervalEngine__outputData;
 
     internal static unsafe TimerMgr* g_timerMgr;
 

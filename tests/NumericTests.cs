@@ -109,7 +109,7 @@ public unsafe class NumericTests
         Module1.azzenit2prPrecession(1f, 2f, &r, &p, &y);
         Assert.Equal(new[] { 0f, 1f }, new[] { r, y });
         Assert.Equal(0.4292f, p, 4);
-        Module1.xsp(1f, 2f, &r, &p, &y);
+        Module1.azzenit2pr(1f, 2f, &r, &p, &y);
         Assert.Equal(new[] { 0f, 2f, 1f }, new[] { r, p, y });
     }
 

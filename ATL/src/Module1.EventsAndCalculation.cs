@@ -247,7 +247,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void abhq(CaHuOutputTrackManager* self, CaHuOutputTrackNode* data)
+	internal static unsafe void CaHuOutputTrackManager__Add(CaHuOutputTrackManager* self, CaHuOutputTrackNode* data)
 	{
 		CObList__AddTail((CObList*)self, (CObject*)data);
 	}
@@ -540,7 +540,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void acdt(CaVeOutputTrackManager* self, CaVeOutputTrackNode* data)
+	internal static unsafe void CaVeOutputTrackManager__Add(CaVeOutputTrackManager* self, CaVeOutputTrackNode* data)
 	{
 		CObList__AddTail((CObList*)self, (CObject*)data);
 	}

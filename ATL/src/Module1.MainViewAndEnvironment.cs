@@ -1156,12 +1156,12 @@ internal partial class Module1
 		return 0L;
 	}
 
-	internal static unsafe sbyte* aexq(CHVERSNTView* self)
+	internal static unsafe sbyte* CHVERSNTView__GetAutoSaveFilename(CHVERSNTView* self)
 	{
 		return HVEAutoSaveFilename;
 	}
 
-	internal static unsafe sbyte* aexr(CHVERSNTView* self)
+	internal static unsafe sbyte* CHVERSNTView__GetAutoSaveExt(CHVERSNTView* self)
 	{
 		return HVEAutoSaveExt;
 	}
@@ -1234,19 +1234,19 @@ internal partial class Module1
 		return CHveSlider__GetBaseMessageMap();
 	}
 
-	internal static unsafe int afdf(IntegerIntervalEngine* self)
+	internal static unsafe int IntegerIntervalEngine__getTypeId(IntegerIntervalEngine* self)
 	{
-		return rja;
+		return IntegerIntervalEngine__classTypeId;
 	}
 
-	internal static unsafe SoFieldData* afdg(IntegerIntervalEngine* self)
+	internal static unsafe SoFieldData* IntegerIntervalEngine__getFieldData(IntegerIntervalEngine* self)
 	{
-		return rjh;
+		return IntegerIntervalEngine__fieldData;
 	}
 
-	internal static unsafe SoEngineOutputData* afdh(IntegerIntervalEngine* self)
+	internal static unsafe SoEngineOutputData* IntegerIntervalEngine__getOutputData(IntegerIntervalEngine* self)
 	{
-		return riw;
+		return IntegerIntervalEngine__outputData;
 	}
 
 	/// <summary>

@@ -474,7 +474,7 @@ internal partial class Module1
     /// Maps an azimuth/zenith pair to roll/pitch/yaw. Roll is always 0, pitch is taken from the
     /// zenith, and yaw is taken from the azimuth. No unit conversion is done.
     /// </summary>
-    internal static unsafe void xsp(float az, float zen, float* r, float* p, float* y)
+    internal static unsafe void azzenit2pr(float az, float zen, float* r, float* p, float* y)
     {
         *r = 0f;
         *p = zen;
