@@ -314,28 +314,11 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsDllMainReasonUnset()
     {
-        int num;
-        bool flag = Module1.__native_dllmain_reason == 4294967295u;
-        if (flag)
+        if (Module1.__native_dllmain_reason == uint.MaxValue)
         {
-            num = 0;
+            return true;
         }
-        else
-        {
-            num = 1;
-        }
-        bool flag2 = (byte)num == 0;
-        bool result;
-        if (flag2)
-        {
-            result = true;
-        }
-        else
-        {
-            int num2 = ((Module1.__native_dllmain_reason != 1u && Module1.__native_dllmain_reason != 0u) ? 1 : 0);
-            result = (byte)num2 != 0;
-        }
-        return result;
+        return Module1.__native_dllmain_reason != 1u && Module1.__native_dllmain_reason != 0u;
     }
 
     internal static void ThrowNestedLoadFailure(Exception innerException, Exception nestedException)
@@ -370,10 +353,9 @@ internal unsafe partial class Module1
 
     [SecuritySafeCritical]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool NeedsNativeShutdown()
+    internal static bool NeedsInitialization()
     {
-        bool flag = (Module1.HasPerProcess() && !Module1.InitializedPerProcess) || (Module1.HasNative() && !Module1.InitializedNative && Module1.__native_startup_state == default(__enative_startup_state));
-        return flag;
+        return (Module1.HasPerProcess() && !Module1.InitializedPerProcess) || (Module1.HasNative() && !Module1.InitializedNative && Module1.__native_startup_state == default(__enative_startup_state));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -455,8 +437,7 @@ internal unsafe partial class Module1
         // every path.
         Module1._exit_callback();
         Module1.InitializedPerProcess = false;
-        bool flag = Module1.InitializedNativeFromCCTOR;
-        if (flag)
+        if (Module1.InitializedNativeFromCCTOR)
         {
             Module1._cexit();
             Module1.__native_startup_state = default(__enative_startup_state);
@@ -474,16 +455,14 @@ internal unsafe partial class Module1
         // The callback runs only after an unload handler is marked registered, and only for the
         // first caller to swap ExitCallbackFlag from 0 to 1. Later events do nothing until
         // ResetExitCallbackFlag clears the flag.
-        bool flag = Module1.UnloadRegistered != 0 && Interlocked.Exchange(ref Module1.ExitCallbackFlag, 1) == 0;
-        if (flag)
+        if (Module1.UnloadRegistered != 0 && Interlocked.Exchange(ref Module1.ExitCallbackFlag, 1) == 0)
         {
             // Module1.AllDomainsCount is decremented before the exit callback runs.
             // UninitializeDefaultDomain runs after the callback, and only when this call took the
             // counter to zero.
-            bool flag2 = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
             Module1.RunAppExitCallback();
-            bool flag3 = flag2;
-            if (flag3)
+            if (lastDomain)
             {
                 Module1.UninitializeDefaultDomain();
             }
@@ -499,10 +478,9 @@ internal unsafe partial class Module1
         // nested exception, so the first one is not lost.
         try
         {
-            bool flag = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref Module1.AllDomainsCount) == 0;
             Module1.RunAppExitCallback();
-            bool flag2 = flag;
-            if (flag2)
+            if (lastDomain)
             {
                 Module1.UninitializeDefaultDomain();
             }
@@ -531,7 +509,7 @@ internal unsafe partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void LoadModuleNative(LanguageSupport* a)
     {
-        bool flag = false;
+        bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -544,17 +522,17 @@ internal unsafe partial class Module1
             }
             finally
             {
-                // Incrementing inside the finally block of an empty try means a thread abort
-                // cannot fall between the increment and flag = true. The catch relies on flag to
+                // Incrementing inside the finally block of an empty try means a thread abort cannot
+                // fall between the increment and counted = true. The catch relies on counted to
                 // undo the count only when it was actually taken.
                 Interlocked.Increment(ref Module1.AllDomainsCount);
-                flag = true;
+                counted = true;
             }
             Module1.LanguageSupport__Initialize(a);
         }
         catch (Exception innerException)
         {
-            if (flag)
+            if (counted)
             {
                 Module1.HandleUnloadFailure(a, innerException);
             }
@@ -612,9 +590,8 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static unsafe ValueType GetManagedHandleValue()
     {
-        bool flag = Module1.ManagedHandle != null;
         ValueType result;
-        if (flag)
+        if (Module1.ManagedHandle != null)
         {
             IntPtr intPtr = new IntPtr(Module1.ManagedHandle);
             GCHandle gcHandle = GCHandle.FromIntPtr(intPtr);
@@ -641,16 +618,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasManagedHandle()
     {
-        int num = (Module1.GetManagedHandleTarget() != null) ? 1 : 0;
-        return (byte)num != 0;
+        return Module1.GetManagedHandleTarget() != null;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void EnsureManagedHandle()
     {
-        bool flag = !Module1.HasManagedHandle();
-        if (flag)
+        if (!Module1.HasManagedHandle())
         {
             // The first call creates the lock object and restarts ReferenceCount at 0, so the
             // count is 1 when this call returns.
@@ -667,8 +642,7 @@ internal unsafe partial class Module1
         // FreeManagedHandle runs when the count returns to zero, which balances the creation in
         // EnsureManagedHandle.
         Module1.ReferenceCount--;
-        bool flag = Module1.ReferenceCount == 0;
-        if (flag)
+        if (Module1.ReferenceCount == 0)
         {
             Module1.FreeManagedHandle();
         }
@@ -694,8 +668,7 @@ internal unsafe partial class Module1
     internal static bool TryEnterLock()
     {
         bool result = false;
-        bool flag = Module1.HasManagedHandle();
-        if (flag)
+        if (Module1.HasManagedHandle())
         {
             Module1.EnterLock();
             result = true;
@@ -712,8 +685,7 @@ internal unsafe partial class Module1
         // When there is no lock object, nothing is entered and the result is false. Call this only
         // after TryEnterLock returned true, because Monitor.Exit throws when the thread does not
         // hold the lock.
-        bool flag = Module1.HasManagedHandle();
-        if (flag)
+        if (Module1.HasManagedHandle())
         {
             Module1.ExitLock();
             result = true;
@@ -741,11 +713,9 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool flag = true;
         // Returns 0 when the lock object could not be made ready.
         int result = 0;
-        bool flag2 = Module1.EnsureManagedHandleReady() == flag;
-        if (flag2)
+        if (Module1.EnsureManagedHandleReady())
         {
             // 256 bytes hold 32 entries of 8 bytes each, matching the size of 32 set below. Begin
             // equal to end marks the list as empty.
@@ -764,9 +734,7 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool flag = true;
-        bool flag2 = Module1.EnsureManagedHandleReady() == flag;
-        if (flag2)
+        if (Module1.EnsureManagedHandleReady())
         {
             IntPtr intPtr = Marshal.AllocHGlobal((IntPtr)256L);
             Module1.__onexitbegin_app_domain = (void**)Module1.EncodePointer(intPtr.ToPointer());
