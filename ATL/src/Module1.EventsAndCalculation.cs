@@ -185,7 +185,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), node);
+				___CxxCallUnwindDelDtor(&operatorDelete, node);
 			}
 		}
 
@@ -781,7 +781,7 @@ internal partial class Module1
 		// Gives -1 when CWnd__Default returns -1 and 0 otherwise, since ~(-1) is 0. This follows
 		// the creation-handler rule that -1 aborts.
 		var status = -1;
-		if ((int)CWnd__Default((CWnd*)self) != -1)
+		if (CWnd__Default((CWnd*)self) != -1)
 		{
 			status = ~status;
 		}
@@ -932,7 +932,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1001,7 +1001,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1040,7 +1040,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1079,7 +1079,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1168,7 +1168,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1316,7 +1316,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1410,7 +1410,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1454,7 +1454,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), page);
+				___CxxCallUnwindDelDtor(&operatorDelete, page);
 			}
 		}
 
@@ -1503,7 +1503,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), dialog);
+				___CxxCallUnwindDelDtor(&operatorDelete, dialog);
 			}
 		}
 

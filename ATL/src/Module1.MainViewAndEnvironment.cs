@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 internal partial class Module1
@@ -26,7 +27,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -75,7 +76,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -154,7 +155,7 @@ internal partial class Module1
 	internal static float equivalentAngle(float givenAngle, float referenceAngle)
 	{
 		float result = givenAngle;
-		double lowerBound = referenceAngle - 3.1415926535897931;
+		double lowerBound = referenceAngle - Math.PI;
 		if ((double)givenAngle < lowerBound)
 		{
 			// Adds one full turn at a time, so the loop count grows with the distance from the
@@ -168,7 +169,7 @@ internal partial class Module1
 			}
 			while ((double)result < lowerBound);
 		}
-		double upperBound = referenceAngle + 3.1415926535897931;
+		double upperBound = referenceAngle + Math.PI;
 		// Runs after the upward shift, so a value raised just past the upper bound by float
 		// rounding is brought back down.
 		if ((double)result > upperBound)
@@ -343,7 +344,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -641,7 +642,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -693,7 +694,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -744,7 +745,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -793,7 +794,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -962,8 +963,7 @@ internal partial class Module1
 	{
 		// Only bits 12 to 27 of id are compared, so the low 12 bits and the top 4 bits play no
 		// part. A key with any bit set outside that mask can never match.
-		byte result = (byte)((id & 0x0FFFF000) == key ? 1 : 0);
-		return result;
+		return (byte)((id & 0x0FFFF000) == key ? 1 : 0);
 	}
 
 	internal static unsafe CObject* createHVERSNTDoc()
@@ -985,7 +985,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -1038,7 +1038,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}
@@ -1296,7 +1296,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&operatorDelete), memory);
+				___CxxCallUnwindDelDtor(&operatorDelete, memory);
 			}
 		}
 	}

@@ -34,7 +34,7 @@ internal partial class Module1
                 // exception carries on to the caller.
                 if (!constructed)
                 {
-                    delete((void*)mgr);
+                    delete(mgr);
                 }
             }
 
@@ -57,8 +57,7 @@ internal partial class Module1
 
     internal static unsafe float HveMagnitude(CO_ORD* v)
     {
-        float a = HveMagnitudeSquared(v);
-        return sqrtf(a);
+        return sqrtf(HveMagnitudeSquared(v));
     }
 
     internal static unsafe AFX_MSGMAP* CUnitsDlg__GetThisMessageMap(CUnitsDlg* _this)
@@ -139,7 +138,7 @@ internal partial class Module1
             // If construction throws, the memory is released and vdb keeps its previous value.
             if (!constructed)
             {
-                delete((void*)ptr);
+                delete(ptr);
             }
         }
 
@@ -216,7 +215,7 @@ internal partial class Module1
     internal static unsafe int CCommReportsDlg__OnToolHitTest(CCommReportsDlg* _this, CWnd* pDesktopWnd,
         uint nHitTest, uint message)
     {
-        int result = (int)CWnd__Default((CWnd*)_this);
+        int result = CWnd__Default((CWnd*)_this);
         CWnd__RelayToolTipEvent((CWnd*)_this);
         return result;
     }
@@ -475,8 +474,7 @@ internal partial class Module1
             endValue = 0.0f;
         }
 
-        float num = doCRintegration(startTime, startValue, endTime, endValue, tstop);
-        return num;
+        return doCRintegration(startTime, startValue, endTime, endValue, tstop);
     }
 
     internal static unsafe float DamageStudioDataSource__convertToAngle(DamageStudioDataSource* _this, float time,
@@ -748,8 +746,7 @@ internal partial class Module1
 
     internal static unsafe float convert(float value, UNITS disp_units)
     {
-        float result = VUnits__convertToExternal(resources, (int)disp_units, value, 1);
-        return result;
+        return VUnits__convertToExternal(resources, (int)disp_units, value, 1);
     }
 
     internal static unsafe sbyte* unitsName(UNITS u)
@@ -996,7 +993,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                operatorDelete((void*)ptr);
+                operatorDelete(ptr);
             }
         }
 

@@ -1,5 +1,4 @@
 #pragma warning disable
-using CSMath = global::System.Math;
 
 using System;
 using System.Diagnostics;

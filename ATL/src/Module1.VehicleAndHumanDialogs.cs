@@ -39,7 +39,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xbn()
     {
-        _atexit_m((delegate*<void>)(&xbo));
+        _atexit_m(&xbo);
     }
 
     internal static unsafe void xbp(CWnd* self)
@@ -623,12 +623,12 @@ internal partial class Module1
         float result;
         if (_Y >= 0)
         {
-            result = (float)product;
+            result = product;
         }
         else
         {
             // The reciprocal is taken in double and then narrowed to float.
-            result = (float)(1.0 / (double)product);
+            result = (float)(1.0 / product);
         }
         return result;
     }
