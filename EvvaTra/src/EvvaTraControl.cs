@@ -15,11 +15,11 @@ namespace EvvaTra
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            // A_0 is true when called from Dispose() and false from the finalizer; owned
+            // disposing is true when called from Dispose() and false from the finalizer; owned
             // components are released only in the first case.
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
@@ -453,7 +453,7 @@ namespace EvvaTra
 				result =dataGridView1.Rows[row].Cells[col].Value?.ToString();
 				// Because row_full starts true, this stops at the first empty cell; an empty
 				// column range returns true.
-				if(string.IsNullOrEmpty(result)==(bool)row_full)
+				if(string.IsNullOrEmpty(result)==row_full)
 				{
 					row_full=false;
 					break;
@@ -705,7 +705,7 @@ namespace EvvaTra
 		
 		public ValueType GetBackColor()
 		{
-			return (ValueType)dataGridView1.BackgroundColor;
+			return dataGridView1.BackgroundColor;
 		}
 
 		public void UpdateGrid()
@@ -771,7 +771,6 @@ namespace EvvaTra
 			// Returns the smallest selected row index, or 0 when nothing is selected.
 			for(Row=0;Row<dataGridView1.SelectedCells.Count;Row++)
 			{
-				int RowIndex=dataGridView1.SelectedCells[Row].RowIndex;
 				if(dataGridView1.SelectedCells[Row].RowIndex < RowValue || (RowValue==-1))
 					RowValue=dataGridView1.SelectedCells[Row].RowIndex;
 			}
@@ -786,7 +785,6 @@ namespace EvvaTra
 			
 			for(Row=0;Row<dataGridView1.SelectedCells.Count;Row++)
 			{
-				int RowIndex=dataGridView1.SelectedCells[Row].RowIndex;
 				if(dataGridView1.SelectedCells[Row].RowIndex > BottomSelectedRow ||(BottomSelectedRow==-1))
 					BottomSelectedRow=dataGridView1.SelectedCells[Row].RowIndex;
 			}
@@ -804,7 +802,6 @@ namespace EvvaTra
 			
 			for(Row=0;Row<dataGridView1.SelectedCells.Count;Row++)
 			{
-				int ColIndex=dataGridView1.SelectedCells[Row].ColumnIndex;
 				if(dataGridView1.SelectedCells[Row].ColumnIndex < LeftSelectedColumn || (LeftSelectedColumn==-1))
 					LeftSelectedColumn=dataGridView1.SelectedCells[Row].ColumnIndex;
 				
@@ -824,7 +821,6 @@ namespace EvvaTra
 			
 			for(Row=0;Row<dataGridView1.SelectedCells.Count;Row++)
 			{
-				int ColIndex=dataGridView1.SelectedCells[Row].ColumnIndex;
 				if(dataGridView1.SelectedCells[Row].ColumnIndex > RightSelectedColumn || (RightSelectedColumn==-1)  )
 					RightSelectedColumn=dataGridView1.SelectedCells[Row].ColumnIndex;
 					
